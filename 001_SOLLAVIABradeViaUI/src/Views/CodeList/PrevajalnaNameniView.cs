@@ -1,0 +1,91 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Equin.ApplicationFramework;
+using Microsoft.Practices.Unity;
+using Qios.DevSuite.Components;
+using SOLLAVIA.BradeVia.Framework;
+using SOLLAVIA.BradeVia.BusinessEntities.CodeLists;
+using SOLLAVIA.BradeVia.UI.Common;
+
+namespace SOLLAVIA.BradeVia.UI.Views.CodeList
+{
+    public partial class PrevajalnaNameniView : View<DSPrevajalnaNameni>, IPrevajalnaNameniView
+    {
+        private BindingListView<DataRowView> _bindingListView = null;
+
+        public PrevajalnaNameniView()
+        {
+            InitializeComponent();
+
+            InitializeDataGlava();
+        }
+
+        #region SetPresenter
+
+        protected override void SetViewPresenter()
+        {
+            Presenter = Globals.Container.Resolve<PrevajalnaNameniPresenter>();
+        }
+
+        #endregion
+
+        #region IDataView
+
+        public void PresentData(DSPrevajalnaNameni data)
+        {
+            if (data != null)
+            {
+                SetBindings(data);
+            }
+        }
+
+        public DSPrevajalnaNameni GetData()
+        {
+            // The data set is taken from the current row, so it fails if no row is current.
+            DSPrevajalnaNameni dsDocument = (DSPrevajalnaNameni)((DataRowView)this.BindingSource.Current).DataView.Table.DataSet;
+
+            return dsDocument;
+        }
+
+        #endregion
+
+        private void buttonSave_Click(object sender, EventArgs e)
+        {
+            SaveData();
+        }
+
+        private void buttonInsert_Click(object sender, EventArgs e)
+        {
+            // After AddNew the current row is the new one; focus goes to its column 1 for editing.
+            BindingSource.AddNew();
+            this.dataGridViewGlava.CurrentCell = this.dataGridViewGlava[1, dataGridViewGlava.CurrentRow.Index];
+            dataGridViewGlava.BeginEdit(true);
+        }
+
+        private void SaveData()
+        {
+            string[] errors = ((PrevajalnaNameniPresenter)Presenter).OnViewSave();
+
+            if (errors.Length > 0)
+            {
+                QInformationBox info = new QInformationBox("Obvestilo");
+
+                // The text combines three error entries: insert at 0, update at 1 and delete at 2.
+                info.Text = "Napaka Vnos: " + errors[0].ToString() + ", Napaka Spremeni: " + errors[1].ToString() + ", Napaka Izbriši " + errors[2].ToString();
+
+                info.Buttons.Clear();
+                info.Buttons.Add(new QInformationBoxButton("Nadaljuj", new QBalloonButtonClickHandler(info.OnCloseClick)));
+
+                // Close and resize are turned off, so the added button is the way out.
+                info.CanClose = false;
+                info.CanSize = false;
+                info.ShowIcon = false;
+
+                info.Show();
+            }
+
+            MessageBox.Show("Uspešno ste posodobili šifrant!", "Potrditev posodabljanja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters.ZBSxml {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.evrador-giz.si/Schemas/2006/ZBSxml/2.2")]
+    public partial class PaketNalogiMenjava {
+        
+        private NalogMenjava[] nalogMenjavaField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("NalogMenjava", Order=0)]
+        public NalogMenjava[] NalogMenjava {
+            get {
+                return this.nalogMenjavaField;
+            }
+            set {
+                this.nalogMenjavaField = value;
+            }
+        }
+    }
+}

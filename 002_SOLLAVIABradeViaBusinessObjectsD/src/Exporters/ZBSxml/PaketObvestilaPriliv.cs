@@ -1,0 +1,24 @@
+namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters.ZBSxml
+{
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.evrador-giz.si/Schemas/2006/ZBSxml/2.2")]
+    public class PaketObvestilaPriliv {
+        
+        private ObvestiloPriliv[] obvestiloPrilivField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("ObvestiloPriliv", Order=0)]
+        public ObvestiloPriliv[] ObvestiloPriliv {
+            get {
+                return this.obvestiloPrilivField;
+            }
+            set {
+                this.obvestiloPrilivField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters.ZBSxml
+{
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.evrador-giz.si/Schemas/2006/ZBSxml/2.2")]
+    public class PaketPodatkiZaStatistiko {
+        
+        private PodatekZaStatistiko[] podatekZaStatistikoField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("PodatekZaStatistiko", Order=0)]
+        public PodatekZaStatistiko[] PodatekZaStatistiko {
+            get {
+                return this.podatekZaStatistikoField;
+            }
+            set {
+                this.podatekZaStatistikoField = value;
+            }
+        }
+    }
+}

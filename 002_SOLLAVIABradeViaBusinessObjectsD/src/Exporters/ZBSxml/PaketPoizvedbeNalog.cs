@@ -1,0 +1,24 @@
+namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters.ZBSxml
+{
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.evrador-giz.si/Schemas/2006/ZBSxml/2.2")]
+    public class PaketPoizvedbeNalog {
+        
+        private PoizvedbaNalog[] poizvedbaNalogField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("PoizvedbaNalog", Order=0)]
+        public PoizvedbaNalog[] PoizvedbaNalog {
+            get {
+                return this.poizvedbaNalogField;
+            }
+            set {
+                this.poizvedbaNalogField = value;
+            }
+        }
+    }
+}

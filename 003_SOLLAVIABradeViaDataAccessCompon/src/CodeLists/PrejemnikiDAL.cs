@@ -1,0 +1,194 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using System.Data.Common;
+using SOLLAVIA.BradeVia.BusinessEntities;
+using SOLLAVIA.BradeVia.BusinessEntities.Document;
+using SOLLAVIA.BradeVia.DataAccessComponents.Document;
+
+namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
+{
+    public partial class PrejemnikiDAL :
+
+        AccessDBDAL
+
+    {
+        public PrejemnikiDAL()
+        {
+            InitializeComponent();            
+        }
+
+        /// <summary>
+        /// Binds the transaction to the commands the adapter and the IBAN lookup use. The BIC, bank
+        /// and ID lookups are left out.
+        /// </summary>
+        public void SetTransaction(OleDbTransaction transaction)
+        {
+            oleDbCommandDeleteByID.Transaction = transaction;
+            oleDbCommandInsert.Transaction = transaction;
+            oleDbCommandSelectAll.Transaction = transaction;
+            oleDbCommandUpdateByID.Transaction = transaction;
+            oleDbCommandSelectSingleByIBAN.Transaction = transaction;
+        }
+
+        /// <summary>
+        /// Fills the dataset's Prejemnik table through the "Table" to "Prejemnik" mapping.
+        /// </summary>
+        public void SelectAll(ref DSDocument DSDocument, OleDbTransaction transaction)
+        {
+            SetTransaction(transaction);
+            this.daPrejemnik.Fill(DSDocument);
+        }
+
+        /// <summary>
+        /// Saves Prejemnik changes first and DeliSklicev changes second, on the transaction given.
+        /// Returns an empty array on success, or the exception's message and stack trace split into
+        /// lines. Errors are never rethrown.
+        /// </summary>
+        public string[] Update(ref DSDocument DSDocument, OleDbTransaction transaction)
+        {
+            try
+            {
+                SetTransaction(transaction);
+                this.daPrejemnik.UpdateCommand.Transaction = transaction;
+                this.daPrejemnik.Update(DSDocument.Prejemnik);
+                // Marks the saved rows unchanged so that a repeated call sends them to the
+                // database only once.
+                DSDocument.Prejemnik.AcceptChanges();
+                DocumentDAL documentDAL = new DocumentDAL();
+                // DeliSklicev is written through a fresh DocumentDAL whose commands do not get the
+                // transaction set here.
+                documentDAL.daDeliSklicev.Update(DSDocument, DSDocument.DeliSklicev.TableName);
+                DSDocument.DeliSklicev.AcceptChanges();
+                documentDAL.Dispose();
+                return new string[0];
+            }
+            catch (Exception ex)
+            {
+                return (ex.Message + Environment.NewLine + ex.StackTrace).Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
+            }
+        }
+
+        /// <summary>
+        /// Always returns a row. When no entry has this IBAN, the row has Guid.Empty as ID and
+        /// nulls elsewhere, so callers test the ID instead of testing for null.
+        /// </summary>
+        public DSDocument.PrejemnikRow SelectSingleByIBAN(string aIBAN, OleDbTransaction transaction)
+        {
+            Guid nadrejeni = new Guid();
+            using (DSDocument DSDocument = new DSDocument())
+            {
+                // This opens the shared connection directly and never binds the transaction
+                // argument. While another open is pending on the same connection, Open throws.
+                this.oleDbCommandSelectSingleByIBAN.Connection.Open();
+                this.oleDbCommandSelectSingleByIBAN.Parameters[0].Value = aIBAN;
+
+                using (DbDataReader dbReader = this.oleDbCommandSelectSingleByIBAN.ExecuteReader(CommandBehavior.SingleRow))
+                {
+                    if (dbReader.Read())
+                    {
+                        // A DBNull parent ID reads as an empty string and is mapped to Guid.Empty,
+                        // because Convert.ChangeType cannot turn DBNull into a Guid.
+                        if (dbReader["NadrejeniID"].ToString() == "")
+                            nadrejeni = Guid.Empty;
+                        else
+                            nadrejeni = (Guid)(Convert.ChangeType(dbReader["NadrejeniID"], typeof(Guid)));
+
+                        DSDocument.Prejemnik.AddPrejemnikRow((Guid)(Convert.ChangeType(dbReader["ID"], typeof(Guid))),
+                            dbReader["IBAN"].ToString(), dbReader["Naziv"].ToString(), dbReader["Naslov"].ToString(), dbReader["Kraj"].ToString(),
+                            dbReader["Drzava"].ToString(), dbReader["BIC"].ToString(), dbReader["Davcna"].ToString(), dbReader["BankaPlacnikPrejemnik"].ToString(),
+                            nadrejeni, dbReader["PravnaFizicnaOseba"].ToString());
+                    }
+                }
+                this.oleDbCommandSelectSingleByIBAN.Connection.Close();
+                // Placeholder row for a missing entry, so that Rows[0] below never fails on an
+                // empty table.
+                if (DSDocument.Prejemnik.Rows.Count == 0)
+                    DSDocument.Prejemnik.AddPrejemnikRow(Guid.Empty, null, null, null, null, null, null, null, null, Guid.Empty, null);
+                return (DSDocument.Prejemnik.Rows[0]) as DSDocument.PrejemnikRow;
+            }
+        }
+
+        /// <summary>
+        /// Same lookup as by IBAN but keyed on ID, with the same placeholder row when nothing
+        /// matches.
+        /// </summary>
+        public DSDocument.PrejemnikRow SelectSingle(Guid aID, OleDbTransaction transaction)
+        {
+            Guid nadrejeni = new Guid();
+            using (DSDocument DSDocument = new DSDocument())
+            {
+                this.oleDbCommandSelectSingle.Connection.Open();
+                this.oleDbCommandSelectSingle.Parameters[0].Value = aID;
+
+                using (DbDataReader dbReader = this.oleDbCommandSelectSingle.ExecuteReader(CommandBehavior.SingleRow))
+                {
+                    if (dbReader.Read())
+                    {
+                        if (dbReader["NadrejeniID"].ToString() == "")
+                            nadrejeni = Guid.Empty;
+                        else
+                            nadrejeni = (Guid)(Convert.ChangeType(dbReader["NadrejeniID"], typeof(Guid)));
+                        DSDocument.Prejemnik.AddPrejemnikRow((Guid)(Convert.ChangeType(dbReader["ID"], typeof(Guid))),
+                            dbReader["IBAN"].ToString(), dbReader["Naziv"].ToString(), dbReader["Naslov"].ToString(), dbReader["Kraj"].ToString(),
+                            dbReader["Drzava"].ToString(), dbReader["BIC"].ToString(), dbReader["Davcna"].ToString(), dbReader["BankaPlacnikPrejemnik"].ToString(),
+                            nadrejeni, dbReader["PravnaFizicnaOseba"].ToString());
+                    }
+                }
+                this.oleDbCommandSelectSingle.Connection.Close();
+                if (DSDocument.Prejemnik.Rows.Count == 0)
+                    DSDocument.Prejemnik.AddPrejemnikRow(Guid.Empty, null, null, null, null, null, null, null, null, Guid.Empty, null);
+                return (DSDocument.Prejemnik.Rows[0]) as DSDocument.PrejemnikRow;
+            }
+        }
+
+        /// <summary>
+        /// Returns the ID of the first entry with this BIC, or Guid.Empty when none has it.
+        /// </summary>
+        public Guid SelectSingleByBIC(string aBIC, OleDbTransaction transaction)
+        {
+            Guid id = new Guid();
+            using (DSDocument DSDocument = new DSDocument())
+            {
+                this.oleDbCommandSelectSingleByBIC.Connection.Open();
+                this.oleDbCommandSelectSingleByBIC.Parameters[0].Value = aBIC;
+
+                using (DbDataReader dbReader = this.oleDbCommandSelectSingleByBIC.ExecuteReader(CommandBehavior.SingleRow))
+                {
+                    if (dbReader.Read())
+                    {
+                        id = (Guid)(Convert.ChangeType(dbReader["ID"], typeof(Guid)));
+                    }
+                }
+                this.oleDbCommandSelectSingleByBIC.Connection.Close();
+                return id;
+            }
+        }
+
+        /// <summary>
+        /// Finds a bank entry ('B' in BankaPlacnikPrejemnik) whose IBAN holds aBanka at characters
+        /// 13 and 14, counting from 1. Returns Guid.Empty when nothing matches, and only the first
+        /// row is read when several match.
+        /// </summary>
+        public Guid SelectSingleBanka(string aBanka, OleDbTransaction transaction)
+        {
+            Guid id = new Guid();
+            using (DSDocument DSDocument = new DSDocument())
+            {
+                this.oleDbCommandSelectSingleBanka.Connection.Open();
+                this.oleDbCommandSelectSingleBanka.Parameters[0].Value = aBanka;
+
+                using (DbDataReader dbReader = this.oleDbCommandSelectSingleBanka.ExecuteReader(CommandBehavior.SingleRow))
+                {
+                    if (dbReader.Read())
+                    {
+                        id = (Guid)(Convert.ChangeType(dbReader["ID"], typeof(Guid)));
+                    }
+                }
+                this.oleDbCommandSelectSingleBanka.Connection.Close();
+                return id;
+            }
+        }
+    }
+}
