@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using Microsoft.Practices.Unity;
+using Unity;
 using Qios.DevSuite.Components;
 using Qios.DevSuite.Components.Ribbon;
 using System.Windows.Forms;

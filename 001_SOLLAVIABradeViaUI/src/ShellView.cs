@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Practices.Unity;
+using Unity;
 using Qios.DevSuite.Components;
 using Qios.DevSuite.Components.Ribbon;
 using SOLLAVIA.BradeVia.UI.Common;

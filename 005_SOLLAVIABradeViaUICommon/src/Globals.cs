@@ -1,5 +1,5 @@
 using SOLLAVIA.BradeVia.UI.Common.Settings;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace SOLLAVIA.BradeVia.UI.Common
 {
@@ -13,5 +13,13 @@ namespace SOLLAVIA.BradeVia.UI.Common
 		/// Reassigning this field orphans registrations made on the previous container.
 		/// </summary>
 		public static UnityContainer Container = new UnityContainer();
+
+		/// <summary>
+		/// User interface settings of this process.
+		/// </summary>
+		public static class Settings
+		{
+			public static string Language = "SL";
+		}
 	}
 }

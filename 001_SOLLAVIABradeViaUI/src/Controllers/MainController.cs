@@ -1,6 +1,6 @@
 using SOLLAVIA.BradeVia.BusinessEntities.Enums;
 using SOLLAVIA.BradeVia.UI.Common;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace SOLLAVIA.BradeVia.UI.Controllers
 {

@@ -1,4 +1,4 @@
-using Microsoft.Practices.Unity;
+using Unity;
 using SOLLAVIA.BradeVia.Framework;
 using SOLLAVIA.BradeVia.UI.Common;
 

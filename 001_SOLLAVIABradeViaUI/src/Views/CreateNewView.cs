@@ -6,7 +6,7 @@ using SOLLAVIA.BradeVia.Framework;
 using SOLLAVIA.BradeVia.UI.Common;
 using SOLLAVIA.BradeVia.UI.Views;
 
-using Microsoft.Practices.Unity;
+using Unity;
 using Qios.DevSuite.Components;
 using SOLLAVIA.BradeVia.UI.Controllers;
 using SOLLAVIA.BradeVia.BusinessEntities.Enums;

@@ -5,11 +5,9 @@ using Qios.DevSuite.Components.Ribbon;
 using SOLLAVIA.BradeVia.BusinessObjects;
 using SOLLAVIA.BradeVia.BusinessObjects.Settings;
 using SOLLAVIA.BradeVia.Framework;
-using SOLLAVIA.BradeVia.Framework.DataExchange;
-using SOLLAVIA.BradeVia.Framework.Exceptions;
 using SOLLAVIA.BradeVia.UI.Common;
 
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace SOLLAVIA.BradeVia.UI.Views
 {

@@ -1,6 +1,3 @@
-using SOLLAVIA.BradeVia.Biz.Base;
-using SOLLAVIA.BradeVia.Framework.Common;
-using SOLLAVIA.BradeVia.Framework.Enums;
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
 
 namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Validators

@@ -1,7 +1,4 @@
 using System;
-using SOLLAVIA.BradeVia.Biz.Base;
-using SOLLAVIA.BradeVia.Framework.Common;
-using SOLLAVIA.BradeVia.Framework.Enums;
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
 
 

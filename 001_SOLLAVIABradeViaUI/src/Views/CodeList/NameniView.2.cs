@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Equin.ApplicationFramework;
-using Microsoft.Practices.Unity;
+using Unity;
 using Qios.DevSuite.Components;
 using SOLLAVIA.BradeVia.Framework;
 using SOLLAVIA.BradeVia.BusinessEntities.CodeLists;

@@ -1,5 +1,5 @@
 using SOLLAVIA.BradeVia.Framework;
-using Microsoft.Practices.Unity;
+using Unity;
 
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
 using SOLLAVIA.BradeVia.BusinessObjects.CodeLists;

@@ -2,9 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLLAVIA.BradeVia.Framework;
-using SOLLAVIA.BradeVia.Framework.Handlers;
 
-using Microsoft.Practices.Unity;
+using Unity;
 using SOLLAVIA.BradeVia.UI.Common;  
 using SOLLAVIA.BradeVia.UI;   
 

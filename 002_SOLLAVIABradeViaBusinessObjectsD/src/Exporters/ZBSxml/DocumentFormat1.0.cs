@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml;
-using SOLLAVIA.BradeVia.Framework.Common;
-using SOLLAVIA.BradeVia.Framework.Enums;
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
 using SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters.ZBSxml;
 
