@@ -82,6 +82,7 @@ namespace SOLLAVIA.BradeVia.UI {
 
         private void checkBoxSkrij_CheckedChanged(object sender, System.EventArgs e)
         {
+            SOLLAVIA.BradeVia.UI.Common.Globals.ApplicationSettings.SetSetting<int>("Splosno", "OblacekGlavniMeni", checkBoxSkrij.Checked ? 0 : 1);
         }
     }
 }

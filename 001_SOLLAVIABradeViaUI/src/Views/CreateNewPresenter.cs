@@ -1,7 +1,12 @@
+using System.ComponentModel;
 using System.Text;
 using SOLLAVIA.BradeVia.Framework;
+using SOLLAVIA.BradeVia.BusinessEntities.Document;
 using SOLLAVIA.BradeVia.BusinessObjects.Document;
 using SOLLAVIA.BradeVia.BusinessEntities.Enums;
+using SOLLAVIA.BradeVia.UI.Common;
+using SOLLAVIA.BradeVia.UI.Controllers;
+using Unity;
 
 namespace SOLLAVIA.BradeVia.UI.Views
 {
@@ -17,6 +22,20 @@ namespace SOLLAVIA.BradeVia.UI.Views
             errors = bo.ValidateImportFile(file, ImporterTypes.NPIDO, Encoding.GetEncoding("Windows-1250"));
 
             base.View.PresentErrors(errors);
+        }
+
+        public void ImportFile(string file)
+        {
+            ShellPresenter shell = Globals.Container.Resolve<ShellPresenter>();
+            MainController controller = Globals.Container.Resolve<MainController>();
+            DSDocument document = shell.PresentDSDocument;
+            DSDocument.DocumentRow docRow = null;
+            BackgroundWorker worker = new BackgroundWorker();
+            worker.WorkerReportsProgress = true;
+
+            controller.CreateNewDocument(DocumentTypes.Prazno, ExporterTypes.None);
+            shell.Napake = shell.PresentDocumentBO.ImportFile(file, Encoding.GetEncoding("Windows-1250"), controller.Document.ImporterType, ref document, ref docRow, ref worker);
+            shell.PresentDocumentRow = docRow;
         }
     }
 }

@@ -109,8 +109,19 @@ namespace SOLLAVIA.BradeVia.UI.Views
         #region IErrorView
         public void PresentErrors(string[] errors)
         {
+            listBoxNapake.Items.Clear();
+            listBoxNapake.Items.AddRange(errors);
+            if (errors.Length > 0)
+                textBoxGlava.BackColor = Color.MistyRose;
+            buttonOK.Enabled = errors.Length == 0;
         }
         #endregion
+
+        private void buttonOK_Click(object sender, EventArgs e)
+        {
+            ((CreateNewPresenter)Presenter).ImportFile(textBoxGlava.Text);
+            DialogResult = DialogResult.OK;
+        }
 
         private void CreateNewView_Load(object sender, EventArgs e)
         {

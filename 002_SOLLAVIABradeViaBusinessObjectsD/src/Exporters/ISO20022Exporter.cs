@@ -431,6 +431,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                             using (StreamWriter streamWriter = new StreamWriter(ms, Encoding.UTF8))
                             {
                                 serializer.Serialize(streamWriter, xmlDoc);
+                                streamWriter.Flush();
                                 // The stream is rewound so the reader starts at the beginning of
                                 // the serialized XML. The reader detects the UTF-8 byte order mark
                                 // written by the StreamWriter and leaves it out of the returned

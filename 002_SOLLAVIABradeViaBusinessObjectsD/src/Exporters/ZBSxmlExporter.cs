@@ -286,10 +286,10 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                         using (StreamWriter writer = new StreamWriter(stream, Encoding.UTF8))
                         {
                             serializer.Serialize(writer, objXmlStructure);
+                            writer.Flush();
                             stream.Position = 0;
-                            // The stream is rewound after serializing so the reader sees the whole
-                            // output. The writer has AutoFlush off, so output it has not yet
-                            // flushed may be missing from xmlContent.
+                            // The writer is flushed and the stream rewound after serializing so the
+                            // reader sees the whole output.
                             xmlContent = (new StreamReader(stream)).ReadToEnd();
                             writer.Close();
                         }

@@ -48,8 +48,10 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
             DateTime TimerZaProgressBar = DateTime.Now;
             DSPrevajalnaNameni aPreizkus = new DSPrevajalnaNameni();
 
-            // Unsaved changes from an earlier import are discarded before new rows are added.
+            // Unsaved changes from an earlier import are discarded before new rows are added, and
+            // the document row is the one this import creates.
             document.RejectChanges();
+            docRow = null;
             using (PrejemnikiBO prejemnikiBO = new PrejemnikiBO())
             {
                 using (PrevajalnaNameniBO prevajalnaBO = new PrevajalnaNameniBO())
@@ -276,9 +278,12 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                 }
 
                                 //sedaj pa assignmenti
-                                docRow.SteviloVrstic = Convert.ToInt32(aStPlacilnihVrstic);
-                                // The trailer total is in cents as well, so it is divided by 100.
-                                docRow.SkupniZnesek = Convert.ToDecimal(aSkupniZnesek) / 100;
+                                if (docRow != null)
+                                {
+                                    docRow.SteviloVrstic = Convert.ToInt32(aStPlacilnihVrstic);
+                                    // The trailer total is in cents as well, so it is divided by 100.
+                                    docRow.SkupniZnesek = Convert.ToDecimal(aSkupniZnesek) / 100;
+                                }
                             }
                             else
                             {
@@ -294,9 +299,8 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                             }
                         }
 
-                        // Without any payment line docRow can still be null or hold rows from an
-                        // earlier import, so this call depends on a payment line having been read.
-                        if (docRow.GetChildRows("Document_DocumentItem").Length == 0)
+                        // Without any payment line no document was created.
+                        if (docRow == null || docRow.GetChildRows("Document_DocumentItem").Length == 0)
                         {
                             errors.Add("Seznam plačil je prazen.");
                         }

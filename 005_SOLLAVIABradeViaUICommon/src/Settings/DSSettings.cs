@@ -68,11 +68,6 @@ namespace SOLLAVIA.BradeVia.UI.Common.Settings
             {
                 return typeof(SettingsRow);
             }
-
-            protected override Array NewRowArray(int size)
-            {
-                return new SettingsRow[size];
-            }
         }
 
         public partial class SettingsRow : DataRow

@@ -10,40 +10,16 @@ using SOLLAVIA.BradeVia.UI.Common;
 
 namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 {
-    public partial class NameniView : View<DSNameni>, INameniView
+    public partial class NameniView : INameniView
     {
         private BindingListView<DataRowView> _bindingListView = null;
 
-        public NameniView()
-        {
-            InitializeComponent();
-
-            InitializeDataGlava();
-        }
-
-        #region SetPresenter
-
-        protected override void SetViewPresenter()
-        {
-            Presenter = Globals.Container.Resolve<NameniPresenter>();
-        }
-
-        #endregion
-
         #region IDataView
-
-        public void PresentData(DSNameni data)
-        {
-            if (data != null)
-            {
-                SetBindings(data);
-            }
-        }
 
         public DSNameni GetData()
         {
             // The data set comes from the current row's table, so a current row is required.
-            DSNameni dsDocument = (DSNameni)((DataRowView)this.BindingSource.Current).DataView.Table.DataSet;
+            DSNameni dsDocument = (DSNameni)((DataRowView)this.bindingSource.Current).DataView.Table.DataSet;
 
             return dsDocument;
         }
@@ -58,9 +34,9 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         private void buttonInsert_Click(object sender, EventArgs e)
         {
             // The new row becomes current, and editing starts in column 1 of that row.
-            BindingSource.AddNew();
-            this.dataGridViewGlava.CurrentCell = this.dataGridViewGlava[1, dataGridViewGlava.CurrentRow.Index];
-            dataGridViewGlava.BeginEdit(true);
+            bindingSource.AddNew();
+            this.nameniDataGridView.CurrentCell = this.nameniDataGridView[1, nameniDataGridView.CurrentRow.Index];
+            nameniDataGridView.BeginEdit(true);
         }
 
         private void SaveData()
@@ -84,8 +60,8 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
                 info.Show();
             }
-
-            MessageBox.Show("Uspešno ste posodobili šifrant!", "Potrditev posodabljanja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            else
+                MessageBox.Show("Uspešno ste posodobili šifrant!", "Potrditev posodabljanja", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
     /// Form for the payment-purpose code list. The grid shows the presenter's Nameni table, and OK
     /// saves it through the presenter.
     /// </summary>
-    public class NameniView : BaseCodeListView, INameniView
+    public partial class NameniView : BaseCodeListView, INameniView
     {
         private NameniPresenter _presenter;
         private IContainer components;

@@ -6,6 +6,9 @@ using Unity;
 using Qios.DevSuite.Components;
 using SOLLAVIA.BradeVia.Framework;
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
+using SOLLAVIA.BradeVia.BusinessEntities.Enums;
+using SOLLAVIA.BradeVia.BusinessObjects.CodeLists;
+using SOLLAVIA.BradeVia.BusinessObjects.Document.Validators;
 using SOLLAVIA.BradeVia.UI.Common;
 
 namespace SOLLAVIA.BradeVia.UI.Views.CodeList
@@ -66,6 +69,12 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
         private void SaveData()
         {
+            if (!ValidateData())
+            {
+                MessageBox.Show("Podatki niso pravilni, zato shranjevanje ni mogoče.", "Opozorilo");
+                return;
+            }
+
             string[] errors = ((PrejemnikiPresenter)Presenter).OnViewSave();
 
             if (errors.Length > 0)
@@ -87,8 +96,132 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
                 info.Show();
             }
+            else
+            {
+                MessageBox.Show("Uspešno ste posodobili šifrant!", "Potrditev posodabljanja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                // ShellView relinks the open document's payer and recipients after an OK.
+                DialogResult = DialogResult.OK;
+            }
+        }
 
-            MessageBox.Show("Uspešno ste posodobili šifrant!", "Potrditev posodabljanja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        /// <summary>
+        /// IBAN of a new row that the list starts with (a payer or recipient missing from the
+        /// code list); null opens the list without it.
+        /// </summary>
+        public string iNovIBAN = null;
+
+        /// <summary>
+        /// BankaPlacnikPrejemnik of the rows this list shows and adds: "L", "B" or "P".
+        /// </summary>
+        private string _vrsta;
+
+        /// <summary>
+        /// state is a PrejemnikTypes name. The list shows only rows of that type; banks also show
+        /// their BIC and reference parts (DeliSklicev), the others the bank of their account.
+        /// </summary>
+        public override void SetState(string state)
+        {
+            PrejemnikTypes vrsta = (PrejemnikTypes)Enum.Parse(typeof(PrejemnikTypes), state);
+            _vrsta = ((char)vrsta).ToString();
+            switch (vrsta)
+            {
+                case PrejemnikTypes.Lokalni:
+                    Text = "Šifrant - Podatki o plačniku";
+                    break;
+                case PrejemnikTypes.Banka:
+                    Text = "Šifrant - Banke";
+                    break;
+                default:
+                    Text = "Šifrant - Prejemniki";
+                    break;
+            }
+            BindingSource.Filter = "BankaPlacnikPrejemnik = '" + _vrsta + "'";
+            panelDeliSklicev.Visible = (_vrsta == "B");
+            columnBIC.Visible = (_vrsta == "B");
+            columnNadrejeniID.Visible = (_vrsta != "B");
+        }
+
+        protected override void SetBindings(DSDocument data)
+        {
+            data.Prejemnik.TableNewRow += new DataTableNewRowEventHandler(Prejemnik_TableNewRow);
+            columnNadrejeniID.DataSource = new DataView(data.Prejemnik, "BankaPlacnikPrejemnik = 'B'", "Naziv", DataViewRowState.CurrentRows);
+
+            base.SetBindings(data);
+
+            // The reference parts follow the bank selected in the upper grid.
+            bindingSourceDeliSklicev.DataSource = BindingSource;
+            bindingSourceDeliSklicev.DataMember = "Prejemnik_DeliSklicev";
+
+            if (iNovIBAN != null)
+            {
+                ((DataRowView)BindingSource.AddNew())["IBAN"] = iNovIBAN;
+            }
+        }
+
+        /// <summary>
+        /// A row added in the grid or by buttonInsert gets its ID and this list's type.
+        /// </summary>
+        private void Prejemnik_TableNewRow(object sender, DataTableNewRowEventArgs e)
+        {
+            e.Row["ID"] = Guid.NewGuid();
+            e.Row["BankaPlacnikPrejemnik"] = _vrsta;
+        }
+
+        /// <summary>
+        /// Checks the added and changed rows with the validators; their errors show on the rows
+        /// and cells of the grids.
+        /// </summary>
+        private bool ValidateData()
+        {
+            bool pravilno = true;
+            DSDocument data = ((PrejemnikiPresenter)Presenter).Data;
+
+            // Edits still open in the grids are committed first, so that they are checked too.
+            dataGridViewGlava.EndEdit();
+            BindingSource.EndEdit();
+            dataGridViewDeliSklicev.EndEdit();
+            bindingSourceDeliSklicev.EndEdit();
+
+            PrejemnikiValidator prejemnikiValidator = new PrejemnikiValidator();
+            foreach (DSDocument.PrejemnikRow row in data.Prejemnik)
+            {
+                if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
+                {
+                    prejemnikiValidator.ValidateRow(row);
+                    pravilno = pravilno && !row.HasErrors;
+                }
+            }
+
+            DeliSklicevValidator deliSklicevValidator = new DeliSklicevValidator();
+            foreach (DSDocument.DeliSklicevRow row in data.DeliSklicev)
+            {
+                if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
+                {
+                    deliSklicevValidator.ValidateRow(row);
+                    pravilno = pravilno && !row.HasErrors;
+                }
+            }
+
+            return pravilno;
+        }
+
+        /// <summary>
+        /// A bank that the list does not hold (as the Guid.Empty that the validator sets) is shown
+        /// blank instead of raising the grid's error dialog.
+        /// </summary>
+        private void dataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Changes that were not saved are dropped, as the shell's data set is shared.
+        /// </summary>
+        private void PrejemnikiView_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DSDocument data = ((PrejemnikiPresenter)Presenter).Data;
+            data.Prejemnik.TableNewRow -= new DataTableNewRowEventHandler(Prejemnik_TableNewRow);
+            data.Prejemnik.RejectChanges();
+            data.DeliSklicev.RejectChanges();
         }
     }
 }

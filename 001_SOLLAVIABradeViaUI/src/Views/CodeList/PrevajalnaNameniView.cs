@@ -84,8 +84,8 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
                 info.Show();
             }
-
-            MessageBox.Show("Uspešno ste posodobili šifrant!", "Potrditev posodabljanja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            else
+                MessageBox.Show("Uspešno ste posodobili šifrant!", "Potrditev posodabljanja", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }

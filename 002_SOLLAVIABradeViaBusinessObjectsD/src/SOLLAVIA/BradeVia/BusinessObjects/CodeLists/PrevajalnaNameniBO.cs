@@ -40,7 +40,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists
         /// </summary>
         public void GetPrevajalnaNameni(ref DSPrevajalnaNameni dsPrevajalna)
         {
-            PrevajalnaNameniDAL.SelectAll(ref dsPrevajalna);
+            PrevajalnaNameniDAL.SelectAll(ref dsPrevajalna, null);
         }
 
         /// <summary>
@@ -49,14 +49,14 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists
         /// </summary>
         public string[] SavePrevajalnaNameni(ref DSPrevajalnaNameni dsPrevajalna)
         {
-            string[] errors = PrevajalnaNameniDAL.Update(ref dsPrevajalna);
+            string[] errors = PrevajalnaNameniDAL.Update(ref dsPrevajalna, null);
 
             return errors;
         }
 
         public string GetSinglePrevajalnaNameni(string aKoda)
         {
-            return PrevajalnaNameniDAL.SelectSingle(aKoda);
+            return PrevajalnaNameniDAL.SelectSingle(aKoda, null);
         }
         #endregion
 

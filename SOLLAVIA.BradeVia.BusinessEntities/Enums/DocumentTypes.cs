@@ -1,0 +1,10 @@
+namespace SOLLAVIA.BradeVia.BusinessEntities.Enums
+{
+    /// <summary>
+    /// Kinds of a new document.
+    /// </summary>
+    public enum DocumentTypes
+    {
+        Prazno
+    }
+}

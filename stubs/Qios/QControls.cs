@@ -1,0 +1,132 @@
+// Stand-in for Qios DevSuite, written for this program: button, combo box, numeric box and status
+// bar, each its Windows Forms kin with the Qios settings that the designer code sets.
+using System;
+using System.Windows.Forms;
+
+namespace Qios.DevSuite.Components
+{
+    public class QButtonAppearance
+    {
+        public QShape Shape { get; set; }
+    }
+
+    public class QButtonConfiguration
+    {
+        private readonly Button _button;
+        private readonly QPartConfiguration _imageConfiguration = new QPartConfiguration();
+        private readonly QPartConfiguration _textConfiguration = new QPartConfiguration();
+        private string _contentLayoutOrder = "Image, Text";
+
+        internal QButtonConfiguration(Button button)
+        {
+            _button = button;
+        }
+
+        /// <summary>"Text, Image" puts the text before the image, "Image, Text" the image first.</summary>
+        public string ContentLayoutOrder
+        {
+            get { return _contentLayoutOrder; }
+            set
+            {
+                _contentLayoutOrder = value;
+                _button.TextImageRelation = value != null && value.Replace(" ", "").StartsWith("Text,", StringComparison.OrdinalIgnoreCase)
+                    ? TextImageRelation.TextBeforeImage : TextImageRelation.ImageBeforeText;
+            }
+        }
+
+        public QPartConfiguration ImageConfiguration { get { return _imageConfiguration; } }
+        public QPartConfiguration TextConfiguration { get { return _textConfiguration; } }
+    }
+
+    public class QButton : Button
+    {
+        private readonly QButtonAppearance _appearance = new QButtonAppearance();
+        private readonly QButtonConfiguration _configuration;
+
+        public QButton()
+        {
+            _configuration = new QButtonConfiguration(this);
+        }
+
+        public QButtonAppearance Appearance { get { return _appearance; } }
+        public QButtonConfiguration Configuration { get { return _configuration; } }
+    }
+
+    public class QComboBoxConfiguration
+    {
+        private readonly ComboBox _comboBox;
+        private QComboBoxStyle _dropDownStyle;
+
+        internal QComboBoxConfiguration(ComboBox comboBox)
+        {
+            _comboBox = comboBox;
+        }
+
+        public QComboBoxStyle DropDownStyle
+        {
+            get { return _dropDownStyle; }
+            set
+            {
+                _dropDownStyle = value;
+                _comboBox.DropDownStyle = value == QComboBoxStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+            }
+        }
+
+        public QInputBoxButtonDrawType InputBoxButtonDrawNormal { get; set; }
+    }
+
+    public class QComboBox : ComboBox
+    {
+        private readonly QComboBoxConfiguration _configuration;
+
+        public QComboBox()
+        {
+            _configuration = new QComboBoxConfiguration(this);
+        }
+
+        public QComboBoxConfiguration Configuration { get { return _configuration; } }
+    }
+
+    /// <summary>A NumericUpDown of whole and decimal numbers, without the kin's limit of 100.</summary>
+    public class QNumericUpDown : NumericUpDown
+    {
+        public QNumericUpDown()
+        {
+            Maximum = int.MaxValue;
+        }
+
+        public string FormatString { get; set; }
+
+        public double NumericValue
+        {
+            get { return (double)Value; }
+            set { Value = (decimal)value; }
+        }
+    }
+
+    /// <summary>A status bar docked at the bottom, in the colours of the current theme.</summary>
+    public class QStatusBar : StatusStrip
+    {
+        public QStatusBar()
+        {
+            AutoSize = false;
+            Height = 22;
+            QGlobalColorSchemeManager.Current.ThemeChanged += OnThemeChanged;
+            OnThemeChanged(this, EventArgs.Empty);
+        }
+
+        public int TextVerticalMargin { get; set; }
+
+        private void OnThemeChanged(object sender, EventArgs e)
+        {
+            BackColor = QGlobalColorSchemeManager.Current.Colors.StatusBack;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                QGlobalColorSchemeManager.Current.ThemeChanged -= OnThemeChanged;
+            base.Dispose(disposing);
+        }
+    }
+}
