@@ -93,6 +93,9 @@ namespace SOLLAVIA.BradeVia.UI
             }
             _presentDocumentBO.DeleteDocument(dokument.ID);
             _presentDSDocument.Document.Rows.Remove(dokument);
+            // A deleted conversion is no longer the open one.
+            if (dokument == PresentDocumentRow)
+                PresentDocumentRow = null;
         }
         #endregion
 

@@ -153,7 +153,7 @@ namespace Qios.DevSuite.Components
 
         public QBalloonConfiguration Configuration { get { return _configuration; } }
 
-        public QBalloonWindow Show(Point location, string text, bool activate)
+        public void Show(Point location, string text, bool activate)
         {
             Type windowType = string.IsNullOrEmpty(_configuration.BalloonWindowClassReference)
                 ? typeof(QBalloonWindow) : Type.GetType(_configuration.BalloonWindowClassReference, true);
@@ -171,7 +171,6 @@ namespace Qios.DevSuite.Components
                 window.Activate();
             if (window.TopMost)
                 Application.Idle += window.RaiseOnce;
-            return window;
         }
     }
 
@@ -185,8 +184,8 @@ namespace Qios.DevSuite.Components
             ClickHandler = clickHandler;
         }
 
-        public string Text { get; set; }
-        public QBalloonButtonClickHandler ClickHandler { get; set; }
+        public string Text { get; private set; }
+        public QBalloonButtonClickHandler ClickHandler { get; private set; }
     }
 
     /// <summary>
@@ -197,16 +196,12 @@ namespace Qios.DevSuite.Components
     public class QInformationBox : Component
     {
         private readonly List<QInformationBoxButton> _buttons = new List<QInformationBoxButton>();
+        private readonly string _caption;
         private Form _form;
-
-        public QInformationBox()
-            : this("")
-        {
-        }
 
         public QInformationBox(string caption)
         {
-            Caption = caption;
+            _caption = caption;
             Text = "";
             CanClose = true;
             CanSize = true;
@@ -214,7 +209,6 @@ namespace Qios.DevSuite.Components
             _buttons.Add(new QInformationBoxButton("V redu", OnCloseClick));
         }
 
-        public string Caption { get; set; }
         public string Text { get; set; }
         public bool CanClose { get; set; }
         public bool CanSize { get; set; }
@@ -236,7 +230,7 @@ namespace Qios.DevSuite.Components
             using (Form form = new Form())
             {
                 _form = form;
-                form.Text = Caption;
+                form.Text = _caption;
                 form.FormBorderStyle = CanSize ? FormBorderStyle.Sizable : FormBorderStyle.FixedDialog;
                 form.ControlBox = CanClose;
                 form.MinimizeBox = false;

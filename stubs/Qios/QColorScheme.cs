@@ -11,10 +11,6 @@ namespace Qios.DevSuite.Components
     {
         private static readonly QColorScheme s_global = new QColorScheme();
 
-        public QGlobalColorSchemeManager()
-        {
-        }
-
         public QGlobalColorSchemeManager(IContainer container)
         {
             container.Add(this);

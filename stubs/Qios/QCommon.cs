@@ -40,7 +40,6 @@ namespace Qios.DevSuite.Components
 
     public enum QInputBoxButtonDrawType
     {
-        Arrow,
         Dots
     }
 

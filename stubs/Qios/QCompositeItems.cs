@@ -266,28 +266,17 @@ namespace Qios.DevSuite.Components
         }
     }
 
+    /// <summary>An image item; the program gives it no image, so it takes no room.</summary>
     public class QCompositeImage : QCompositeItem
     {
-        private Image _image;
-
-        public Image Image
-        {
-            get { return _image; }
-            set { _image = value; RefreshView(); }
-        }
-
         internal override Control CreateView()
         {
-            PictureBox box = new PictureBox();
-            box.SizeMode = PictureBoxSizeMode.StretchImage;
-            return box;
+            return new Control();
         }
 
         internal override void UpdateView(Control view)
         {
-            PictureBox box = (PictureBox)view;
-            box.Image = _image;
-            box.Size = ViewSize = _image == null ? Size.Empty : _image.Size;
+            view.Size = ViewSize = Size.Empty;
         }
     }
 

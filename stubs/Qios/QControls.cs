@@ -97,6 +97,12 @@ namespace Qios.DevSuite.Components
 
         public string FormatString { get; set; }
 
+        /// <summary>
+        /// Kept as a plain setting: Mono's NumericUpDown shows no text at all when it is aligned
+        /// right, so the box keeps its default alignment.
+        /// </summary>
+        public new HorizontalAlignment TextAlign { get; set; }
+
         public double NumericValue
         {
             get { return (double)Value; }
@@ -104,12 +110,13 @@ namespace Qios.DevSuite.Components
         }
     }
 
-    /// <summary>A status bar docked at the bottom, in the colours of the current theme.</summary>
-    public class QStatusBar : StatusStrip
+    /// <summary>A status bar docked at the bottom, in the colours of the current theme, with a size grip.</summary>
+    public class QStatusBar : Control
     {
         public QStatusBar()
         {
-            AutoSize = false;
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            Dock = DockStyle.Bottom;
             Height = 22;
             QGlobalColorSchemeManager.Current.ThemeChanged += OnThemeChanged;
             OnThemeChanged(this, EventArgs.Empty);
@@ -120,6 +127,12 @@ namespace Qios.DevSuite.Components
         private void OnThemeChanged(object sender, EventArgs e)
         {
             BackColor = QGlobalColorSchemeManager.Current.Colors.StatusBack;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            ControlPaint.DrawSizeGrip(e.Graphics, BackColor, Width - 16, Height - 16, 16, 16);
         }
 
         protected override void Dispose(bool disposing)

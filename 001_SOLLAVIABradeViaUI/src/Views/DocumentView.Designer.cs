@@ -411,10 +411,6 @@ namespace SOLLAVIA.BradeVia.UI.Views
             // 
             this.bindingSourceDocument.DataMember = "Document";
             // 
-            // bindingSourcePostavke
-            // 
-            this.bindingSourcePostavke.DataMember = "Document_DocumentItem";
-            // 
             // errorProvider1
             // 
             this.errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;

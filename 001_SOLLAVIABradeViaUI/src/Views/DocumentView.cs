@@ -20,7 +20,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
 
             dataGridViewPostavke.AutoGenerateColumns = false;
             bindingSourceDocument.DataSource = Presenter.PresentDSDocument;
-            bindingSourcePostavke.DataSource = bindingSourceDocument;
+            bindingSourcePostavke.DataSource = Presenter.PresentDSDocument.DocumentItem;
         }
 
         private ShellPresenter Presenter
@@ -71,6 +71,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
                 if (((DataRowView)bindingSourceDocument[i]).Row == document)
                     bindingSourceDocument.Position = i;
             }
+            bindingSourcePostavke.DataSource = ((DataRowView)bindingSourceDocument.Current).CreateChildView("Document_DocumentItem");
             textBoxVrstaIzvoza.Text = document.ExportType == 1 ? "ISO 20022" : "ZBSxml";
             listBoxNapakeUvoza.Items.Clear();
             if (Presenter.Napake != null)

@@ -47,6 +47,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
             // 
             this.printDocument1.DocumentName = "Pretvorba";
             this.printDocument1.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.printDocument1_BeginPrint);
+            this.printDocument1.EndPrint += new System.Drawing.Printing.PrintEventHandler(this.printDocument1_EndPrint);
             this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
             // 
             // ReportView

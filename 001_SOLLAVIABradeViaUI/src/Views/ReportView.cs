@@ -40,13 +40,22 @@ namespace SOLLAVIA.BradeVia.UI.Views
             _stran = 0;
         }
 
+        /// <summary>
+        /// Mono's preview leaves its own print controller on the document; after each run the
+        /// document gets a standard one again, so Print sends the pages to the printer.
+        /// </summary>
+        private void printDocument1_EndPrint(object sender, PrintEventArgs e)
+        {
+            printDocument1.PrintController = new StandardPrintController();
+        }
+
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
             Rectangle m = e.MarginBounds;
             float y = m.Top;
             float h = Font.GetHeight(g) + 2;
-            float[] x = new float[] { 0, 30, 90, 165, 290, 420, 460, 530 };
+            float[] x = new float[] { 0, 30, 95, 170, 305, 435, 475, 545 };
             string[] naslovi = new string[] { "Zap.", "Datum", "Znesek", "Račun prejemnika", "Prejemnik", "Koda", "Partija", "Namen" };
 
             _stran++;

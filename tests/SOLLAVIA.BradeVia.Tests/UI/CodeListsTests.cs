@@ -1,6 +1,7 @@
 using System;
 using SOLLAVIA.BradeVia.BusinessEntities.CodeLists;
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
+using SOLLAVIA.BradeVia.Framework;
 using SOLLAVIA.BradeVia.UI.Views.CodeList;
 using Xunit;
 
@@ -14,10 +15,10 @@ namespace SOLLAVIA.BradeVia.Tests.UI
     {
         private object _shown;
 
-        public void PresentData(DSNameni data) { _shown = data; }
-        public void PresentData(DSDocument data) { _shown = data; }
-        public void PresentData(DSPrevajalnaNameni data) { _shown = data; }
-        public void SetState(string state) { }
+        void INameniView.PresentData(DSNameni data) { _shown = data; }
+        void IPrejemnikiView.PresentData(DSDocument data) { _shown = data; }
+        void IPrevajalnaNameniView.PresentData(DSPrevajalnaNameni data) { _shown = data; }
+        void IView.SetState(string state) { }
 
         public CodeListsTests()
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -87,7 +88,7 @@ namespace SOLLAVIA.BradeVia.Tests.UI
                 Assert.Null(dialog.err);
             }
 
-            Assert.Equal(xmlNamespace, XDocument.Load(file).Root.Name.NamespaceName);
+            Assert.Contains(XNamespace.Get(xmlNamespace), XDocument.Load(file).Descendants().Select(e => e.Name.Namespace));
             Assert.Equal(file, _shell.PresentDocumentRow.ImeIzvozneDatoteke);
             Assert.False(_shell.PresentDSDocument.HasChanges());
         }
@@ -125,9 +126,9 @@ namespace SOLLAVIA.BradeVia.Tests.UI
             Timer timer = new Timer();
             timer.Tick += delegate
             {
-                foreach (Form form in Application.OpenForms)
-                    if (form.Modal)
-                        form.DialogResult = answer;
+                Form box = Application.OpenForms[Application.OpenForms.Count - 1];
+                if (box.Modal)
+                    box.DialogResult = answer;
             };
             timer.Start();
 

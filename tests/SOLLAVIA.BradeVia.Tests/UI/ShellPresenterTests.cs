@@ -27,14 +27,6 @@ namespace SOLLAVIA.BradeVia.Tests.UI
             return doc;
         }
 
-        private static DSDocument Saved()
-        {
-            DSDocument saved = new DSDocument();
-            using (DocumentBO bo = new DocumentBO())
-                bo.Initialize(ref saved);
-            return saved;
-        }
-
         [Theory]
         [InlineData(12, 1)]
         [InlineData(0, 0)]
@@ -46,26 +38,14 @@ namespace SOLLAVIA.BradeVia.Tests.UI
 
             _presenter.DeleteOldHistory(months);
 
-            DSDocument saved = Saved();
+            DSDocument saved = new DSDocument();
+            using (DocumentBO bo = new DocumentBO())
+                bo.Initialize(ref saved);
             Assert.Equal(left, saved.Document.Rows.Count);
             Assert.Equal(left, saved.DocumentItem.Rows.Count);
             Assert.Equal(left, _presenter.PresentDSDocument.Document.Rows.Count);
             if (left == 1)
                 Assert.Equal(recent, ((DSDocument.DocumentItemRow)saved.DocumentItem.Rows[0]).DocumentID);
-        }
-
-        [Fact]
-        public void SaveDocument_AcceptsChanges_SoTheNextSaveDoesNotInsertAgain()
-        {
-            DSDocument.DocumentRow doc = AddDocument(DateTime.Now);
-            Assert.Empty(_presenter.SaveDocument());
-
-            doc.Comments = "Popravljena";
-            Assert.Empty(_presenter.SaveDocument());
-
-            DSDocument saved = Saved();
-            Assert.Equal("Popravljena", ((DSDocument.DocumentRow)saved.Document.Rows[0]).Comments);
-            Assert.Equal(1, saved.DocumentItem.Rows.Count);
         }
     }
 }

@@ -46,7 +46,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             // 
             // dataGridViewGlava
             // 
-            this.dataGridViewGlava.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.dataGridViewGlava.AllowUserToAddRows = false;
             this.dataGridViewGlava.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewGlava.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridViewGlava.Location = new System.Drawing.Point(0, 0);
@@ -68,7 +68,6 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             // 
             // dataGridViewDeliSklicev
             // 
-            this.dataGridViewDeliSklicev.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.dataGridViewDeliSklicev.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewDeliSklicev.DataSource = this.bindingSourceDeliSklicev;
             this.dataGridViewDeliSklicev.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -246,6 +245,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             this.columnDavcna,
             this.columnPravnaFizicnaOseba,
             this.columnNadrejeniID});
+            this.dataGridViewGlava.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.dataGridViewGlava.DataSource = this.BindingSource;
             // 
             // columnPEBanke
@@ -290,6 +290,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             this.columnModel,
             this.columnSklicP1,
             this.columnSklicP3});
+            this.dataGridViewDeliSklicev.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
         }
 
         #endregion

@@ -63,7 +63,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         {
             // AddNew makes the new row current; column 1 is then focused and put into edit mode.
             BindingSource.AddNew();
-            this.dataGridViewGlava.CurrentCell = this.dataGridViewGlava[1, dataGridViewGlava.CurrentRow.Index];
+            this.dataGridViewGlava.CurrentCell = this.dataGridViewGlava[1, BindingSource.Position];
             dataGridViewGlava.BeginEdit(true);
         }
 

@@ -38,7 +38,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             // 
             // dataGridViewGlava
             // 
-            this.dataGridViewGlava.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridViewGlava.AllowUserToAddRows = false;
             this.dataGridViewGlava.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewGlava.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridViewGlava.Location = new System.Drawing.Point(0, 0);
@@ -122,6 +122,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             this.dataGridViewGlava.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.columnNamenDO,
             this.columnNamenSCT});
+            this.dataGridViewGlava.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridViewGlava.DataSource = this.BindingSource;
         }
 

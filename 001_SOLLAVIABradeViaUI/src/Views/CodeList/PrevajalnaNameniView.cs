@@ -59,7 +59,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         {
             // After AddNew the current row is the new one; focus goes to its column 1 for editing.
             BindingSource.AddNew();
-            this.dataGridViewGlava.CurrentCell = this.dataGridViewGlava[1, dataGridViewGlava.CurrentRow.Index];
+            this.dataGridViewGlava.CurrentCell = this.dataGridViewGlava[1, BindingSource.Position];
             dataGridViewGlava.BeginEdit(true);
         }
 

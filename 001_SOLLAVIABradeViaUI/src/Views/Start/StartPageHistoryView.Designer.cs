@@ -140,10 +140,6 @@ namespace SOLLAVIA.BradeVia.UI.Views.Start
             this.columnImeIzvozneDatoteke.Name = "columnImeIzvozneDatoteke";
             this.columnImeIzvozneDatoteke.ReadOnly = true;
             // 
-            // bindingSourceZgodovina
-            // 
-            this.bindingSourceZgodovina.Sort = "DateCreated DESC";
-            // 
             // panelDockBottom
             // 
             this.panelDockBottom.Controls.Add(this.qButtonPobrisi);

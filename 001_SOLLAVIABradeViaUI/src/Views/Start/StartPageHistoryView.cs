@@ -21,8 +21,8 @@ namespace SOLLAVIA.BradeVia.UI.Views.Start
         }
 
         /// <summary>
-        /// Unity sets this at injection. The list shows the presenter's data set, which is refilled
-        /// in place, so it stays current.
+        /// Unity sets this at injection. The list shows the presenter's data set, newest first; the
+        /// data set is refilled in place, so the list stays current.
         /// </summary>
         [Dependency]
         public ShellPresenter Presenter
@@ -32,6 +32,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.Start
             {
                 _presenter = value;
                 this.bindingSourceZgodovina.DataSource = _presenter.PresentDSDocument.Document;
+                this.bindingSourceZgodovina.Sort = "DateCreated DESC";
             }
         }
 
