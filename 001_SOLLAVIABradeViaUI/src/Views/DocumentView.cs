@@ -20,6 +20,8 @@ namespace SOLLAVIA.BradeVia.UI.Views
 
             dataGridViewPostavke.AutoGenerateColumns = false;
             bindingSourceDocument.DataSource = Presenter.PresentDSDocument;
+            // The items' source has their columns before the grid is shown (Mono binds the columns
+            // only then); PresentData gives it the open conversion's items.
             bindingSourcePostavke.DataSource = Presenter.PresentDSDocument.DocumentItem;
         }
 

@@ -41,12 +41,12 @@ namespace SOLLAVIA.BradeVia.UI.Views
         }
 
         /// <summary>
-        /// Mono's preview leaves its own print controller on the document; after each run the
-        /// document gets a standard one again, so Print sends the pages to the printer.
+        /// Mono's preview leaves its own print controller on the document; once the run is over
+        /// the document gets a standard one again, so Print sends the pages to the printer.
         /// </summary>
         private void printDocument1_EndPrint(object sender, PrintEventArgs e)
         {
-            printDocument1.PrintController = new StandardPrintController();
+            BeginInvoke((MethodInvoker)delegate { printDocument1.PrintController = new StandardPrintController(); });
         }
 
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)

@@ -69,7 +69,6 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             // dataGridViewDeliSklicev
             // 
             this.dataGridViewDeliSklicev.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridViewDeliSklicev.DataSource = this.bindingSourceDeliSklicev;
             this.dataGridViewDeliSklicev.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridViewDeliSklicev.Location = new System.Drawing.Point(0, 20);
             this.dataGridViewDeliSklicev.Name = "dataGridViewDeliSklicev";
@@ -142,8 +141,9 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         }
 
         /// <summary>
-        /// Columns of both grids; the lists are bound to BindingSource (Prejemnik) and to
-        /// bindingSourceDeliSklicev (the selected bank's DeliSklicev rows).
+        /// Columns of both grids, bound to BindingSource (Prejemnik) and to bindingSourceDeliSklicev
+        /// (the selected bank's DeliSklicev rows); dSDocument gives them their columns until
+        /// SetBindings sets the real data.
         /// </summary>
         private void InitializeDataGlava()
         {
@@ -230,9 +230,18 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             this.columnNadrejeniID.Name = "columnNadrejeniID";
             this.columnNadrejeniID.ValueMember = "ID";
             // 
+            // dSDocument
+            // 
+            this.dSDocument = new SOLLAVIA.BradeVia.BusinessEntities.Document.DSDocument();
+            this.dSDocument.DataSetName = "DSDocument";
+            // 
+            // BindingSource
+            // 
+            this.BindingSource.DataSource = this.dSDocument;
+            this.BindingSource.DataMember = "Prejemnik";
+            // 
             // dataGridViewGlava
             // 
-            this.BindingSource.DataMember = "Prejemnik";
             this.dataGridViewGlava.AutoGenerateColumns = false;
             this.dataGridViewGlava.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.columnID,
@@ -281,6 +290,11 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             this.columnSklicP3.HeaderText = "Sklic P3";
             this.columnSklicP3.Name = "columnSklicP3";
             // 
+            // bindingSourceDeliSklicev
+            // 
+            this.bindingSourceDeliSklicev.DataSource = this.BindingSource;
+            this.bindingSourceDeliSklicev.DataMember = "Prejemnik_DeliSklicev";
+            // 
             // dataGridViewDeliSklicev
             // 
             this.dataGridViewDeliSklicev.AutoGenerateColumns = false;
@@ -291,10 +305,12 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             this.columnSklicP1,
             this.columnSklicP3});
             this.dataGridViewDeliSklicev.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.dataGridViewDeliSklicev.DataSource = this.bindingSourceDeliSklicev;
         }
 
         #endregion
 
+        private SOLLAVIA.BradeVia.BusinessEntities.Document.DSDocument dSDocument;
         private System.Windows.Forms.DataGridView dataGridViewGlava;
         private System.Windows.Forms.Panel panelDeliSklicev;
         private System.Windows.Forms.DataGridView dataGridViewDeliSklicev;

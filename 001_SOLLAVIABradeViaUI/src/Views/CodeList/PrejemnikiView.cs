@@ -148,10 +148,6 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
             base.SetBindings(data);
 
-            // The reference parts follow the bank selected in the upper grid.
-            bindingSourceDeliSklicev.DataSource = BindingSource;
-            bindingSourceDeliSklicev.DataMember = "Prejemnik_DeliSklicev";
-
             if (iNovIBAN != null)
             {
                 ((DataRowView)BindingSource.AddNew())["IBAN"] = iNovIBAN;
@@ -202,7 +198,26 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
                 }
             }
 
+            showErrors(dataGridViewGlava);
+            showErrors(dataGridViewDeliSklicev);
             return pravilno;
+        }
+
+        /// <summary>
+        /// Puts the data rows' errors on the grid's rows and cells (Mono's grid does not read
+        /// them from the rows itself).
+        /// </summary>
+        private static void showErrors(DataGridView grid)
+        {
+            foreach (DataGridViewRow gridRow in grid.Rows)
+            {
+                DataRowView row = gridRow.DataBoundItem as DataRowView;
+                if (row == null)
+                    continue;
+                gridRow.ErrorText = row.Row.RowError;
+                foreach (DataGridViewCell cell in gridRow.Cells)
+                    cell.ErrorText = row.Row.GetColumnError(cell.OwningColumn.DataPropertyName);
+            }
         }
 
         /// <summary>

@@ -96,7 +96,8 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         }
 
         /// <summary>
-        /// Columns of the grid, bound to BindingSource (PrevajalnaNameni).
+        /// Columns of the grid, bound to BindingSource (PrevajalnaNameni); dSPrevajalnaNameni gives
+        /// them their columns until SetBindings sets the real data.
         /// </summary>
         private void InitializeDataGlava()
         {
@@ -115,9 +116,18 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             this.columnNamenSCT.HeaderText = "Namen (SEPA)";
             this.columnNamenSCT.Name = "columnNamenSCT";
             // 
+            // dSPrevajalnaNameni
+            // 
+            this.dSPrevajalnaNameni = new SOLLAVIA.BradeVia.BusinessEntities.CodeLists.DSPrevajalnaNameni();
+            this.dSPrevajalnaNameni.DataSetName = "DSPrevajalnaNameni";
+            // 
+            // BindingSource
+            // 
+            this.BindingSource.DataSource = this.dSPrevajalnaNameni;
+            this.BindingSource.DataMember = "PrevajalnaNameni";
+            // 
             // dataGridViewGlava
             // 
-            this.BindingSource.DataMember = "PrevajalnaNameni";
             this.dataGridViewGlava.AutoGenerateColumns = false;
             this.dataGridViewGlava.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.columnNamenDO,
@@ -128,6 +138,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
         #endregion
 
+        private SOLLAVIA.BradeVia.BusinessEntities.CodeLists.DSPrevajalnaNameni dSPrevajalnaNameni;
         private System.Windows.Forms.DataGridView dataGridViewGlava;
         private System.Windows.Forms.Panel panelDockBottom;
         private Qios.DevSuite.Components.QButton buttonInsert;
