@@ -1,10 +1,12 @@
 // Stand-in for Qios DevSuite, written for this program: the balloon (a small borderless window
-// with a text, made from the window class its configuration names) and the information box
+// with a text and a tail pointing at a point, made from the window class its configuration
+// names) and the information box
 // (a modal box of a text and buttons).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace Qios.DevSuite.Components
@@ -38,12 +40,15 @@ namespace Qios.DevSuite.Components
     }
 
     /// <summary>
-    /// A borderless window that shows MarkupText (as plain text) in a frame, with a close mark at
-    /// the top right when CanClose, dragged by the mouse when CanMove. Controls added to it stay.
+    /// A borderless window that shows MarkupText (as plain text) in a frame with a tail at the top
+    /// left, with a close mark at the top right when CanClose, dragged by the mouse when CanMove.
+    /// Controls added to it keep their distance from its bottom edge.
     /// </summary>
     public class QBalloonWindow : Form
     {
         private const int CloseSize = 14;
+        private const int TailHeight = 12;
+        private const int TailLeft = 20;
         private readonly QBalloonWindowAppearance _appearance = new QBalloonWindowAppearance();
         private readonly QBalloonWindowColorScheme _colorScheme = new QBalloonWindowColorScheme();
         private readonly QBalloonWindowConfiguration _configuration = new QBalloonWindowConfiguration();
@@ -82,20 +87,76 @@ namespace Qios.DevSuite.Components
             get { return !_configuration.CanActivate; }
         }
 
+        /// <summary>The top left of the content: the shape's content bounds, else just under the tail.</summary>
+        private Point ContentOrigin
+        {
+            get
+            {
+                QShape shape = _appearance.Shape;
+                return shape != null && !shape.ContentBounds.IsEmpty ? shape.ContentBounds.Location : new Point(6, TailHeight + 6);
+            }
+        }
+
         private Rectangle CloseBounds
         {
-            get { return new Rectangle(Width - CloseSize - 6 - _configuration.CloseButtonOffset.X, 6 + _configuration.CloseButtonOffset.Y, CloseSize, CloseSize); }
+            get { return new Rectangle(Width - CloseSize - 6 - _configuration.CloseButtonOffset.X, ContentOrigin.Y + _configuration.CloseButtonOffset.Y, CloseSize, CloseSize); }
+        }
+
+        /// <summary>
+        /// The text's area: inside the padding, as far from the right edge as the content origin
+        /// is from the left (and from the bottom as from the top), left of the close mark.
+        /// </summary>
+        private Rectangle TextBounds
+        {
+            get
+            {
+                Point origin = ContentOrigin;
+                QPadding padding = _configuration.TextPadding;
+                int right = Math.Max(origin.X + padding.Right, _configuration.CanClose ? CloseSize + 8 + _configuration.CloseButtonOffset.X : 0);
+                Rectangle text = new Rectangle(origin.X + padding.Left, origin.Y + padding.Top, 0, 0);
+                text.Width = Width - text.Left - right;
+                text.Height = Height - text.Top - padding.Bottom - origin.Y;
+                return text;
+            }
+        }
+
+        /// <summary>The outline: a box under a tail whose tip is at the top, TailLeft from the left.</summary>
+        private Point[] Outline(int width, int height)
+        {
+            return new Point[] { new Point(0, TailHeight), new Point(TailLeft, TailHeight), new Point(TailLeft, 0), new Point(TailLeft + TailHeight, TailHeight),
+                new Point(width, TailHeight), new Point(width, height), new Point(0, height) };
+        }
+
+        /// <summary>
+        /// Fits the window to its text, no wider than designed, moves the controls added to it
+        /// with its bottom edge, and puts the tail's tip on the point (in screen coordinates).
+        /// </summary>
+        internal void PointAt(Point point)
+        {
+            Rectangle designed = TextBounds;
+            Size text = TextRenderer.MeasureText(_markupText, Font, new Size(Math.Max(1, designed.Width), 0), TextFormatFlags.WordBreak);
+            int width = Width - designed.Width + text.Width;
+            int height = Height - designed.Height + text.Height;
+            foreach (Control control in Controls)
+            {
+                control.Top += height - Height;
+                width = Math.Max(width, control.Right + ContentOrigin.X);
+            }
+            Size = new Size(width, height);
+            using (GraphicsPath path = new GraphicsPath())
+            {
+                path.AddPolygon(Outline(width, height));
+                Region = new Region(path);
+            }
+            Location = new Point(point.X - TailLeft, point.Y);
         }
 
         protected override void OnPaint(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             g.Clear(_colorScheme.BalloonWindowBackground1.GetColor(QGlobalColorSchemeManager.Current.CurrentTheme, SystemColors.Info));
-            g.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
-            QPadding padding = _configuration.TextPadding;
-            int right = _configuration.CanClose ? CloseSize + 8 + _configuration.CloseButtonOffset.X : 0;
-            Rectangle text = new Rectangle(padding.Left, padding.Top, Width - padding.Left - Math.Max(padding.Right, right), Height - padding.Top - padding.Bottom);
-            TextRenderer.DrawText(g, _markupText, Font, text, SystemColors.InfoText, TextFormatFlags.WordBreak | TextFormatFlags.Left | TextFormatFlags.Top);
+            g.DrawPolygon(SystemPens.ControlDark, Outline(Width - 1, Height - 1));
+            TextRenderer.DrawText(g, _markupText, Font, TextBounds, SystemColors.InfoText, TextFormatFlags.WordBreak | TextFormatFlags.Left | TextFormatFlags.Top);
             if (_configuration.CanClose)
             {
                 Rectangle close = CloseBounds;
@@ -165,7 +226,7 @@ namespace Qios.DevSuite.Components
             window.Configuration.TextPadding = settings.TextPadding;
             window.TopMost = settings.TopMost;
             window.MarkupText = text;
-            window.Location = location;
+            window.PointAt(location);
             window.Show();
             if (activate)
                 window.Activate();

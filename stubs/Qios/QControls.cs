@@ -1,6 +1,7 @@
 // Stand-in for Qios DevSuite, written for this program: button, combo box, numeric box and status
 // bar, each its Windows Forms kin with the Qios settings that the designer code sets.
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Qios.DevSuite.Components
@@ -46,6 +47,9 @@ namespace Qios.DevSuite.Components
         public QButton()
         {
             _configuration = new QButtonConfiguration(this);
+            // A face of its own: Mono paints a button in its parent's colour, and on a white or
+            // ribbon-coloured parent the light half of its frame would vanish.
+            BackColor = SystemColors.Control;
         }
 
         public QButtonAppearance Appearance { get { return _appearance; } }
@@ -98,10 +102,23 @@ namespace Qios.DevSuite.Components
         public string FormatString { get; set; }
 
         /// <summary>
-        /// Kept as a plain setting: Mono's NumericUpDown shows no text at all when it is aligned
-        /// right, so the box keeps its default alignment.
+        /// Mono lays the text box under the whole width, the spin buttons over its right end, so
+        /// right-aligned text would sit hidden under them: the text box ends where they begin.
         /// </summary>
-        public new HorizontalAlignment TextAlign { get; set; }
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            Control text = null, buttons = null;
+            foreach (Control control in Controls)
+            {
+                if (control is TextBox)
+                    text = control;
+                else
+                    buttons = control;
+            }
+            if (text != null && buttons != null && text.Left < buttons.Left && text.Right > buttons.Left)
+                text.Width = buttons.Left - text.Left;
+        }
 
         public double NumericValue
         {

@@ -24,7 +24,11 @@ namespace SOLLAVIA.BradeVia.UI.Views
             base.View.PresentErrors(errors);
         }
 
-        public void ImportFile(string file)
+        /// <summary>
+        /// Imports the file into the shell's data set; false, with the errors shown, when it gave
+        /// no conversion.
+        /// </summary>
+        public bool ImportFile(string file)
         {
             ShellPresenter shell = Globals.Container.Resolve<ShellPresenter>();
             MainController controller = Globals.Container.Resolve<MainController>();
@@ -35,7 +39,13 @@ namespace SOLLAVIA.BradeVia.UI.Views
 
             controller.CreateNewDocument(DocumentTypes.Prazno, ExporterTypes.None);
             shell.Napake = shell.PresentDocumentBO.ImportFile(file, Encoding.GetEncoding("Windows-1250"), controller.Document.ImporterType, ref document, ref docRow, ref worker);
+            if (docRow == null)
+            {
+                base.View.PresentErrors(shell.Napake.ToArray());
+                return false;
+            }
             shell.PresentDocumentRow = docRow;
+            return true;
         }
     }
 }

@@ -119,8 +119,8 @@ namespace SOLLAVIA.BradeVia.UI.Views
 
         private void buttonOK_Click(object sender, EventArgs e)
         {
-            ((CreateNewPresenter)Presenter).ImportFile(textBoxGlava.Text);
-            DialogResult = DialogResult.OK;
+            if (((CreateNewPresenter)Presenter).ImportFile(textBoxGlava.Text))
+                DialogResult = DialogResult.OK;
         }
 
         private void CreateNewView_Load(object sender, EventArgs e)

@@ -73,6 +73,8 @@ namespace SOLLAVIA.BradeVia.UI.Views
                 if (((DataRowView)bindingSourceDocument[i]).Row == document)
                     bindingSourceDocument.Position = i;
             }
+            // The header shows the row as it is now, also after its changes were rejected.
+            bindingSourceDocument.ResetCurrentItem();
             bindingSourcePostavke.DataSource = ((DataRowView)bindingSourceDocument.Current).CreateChildView("Document_DocumentItem");
             textBoxVrstaIzvoza.Text = document.ExportType == 1 ? "ISO 20022" : "ZBSxml";
             listBoxNapakeUvoza.Items.Clear();
@@ -116,13 +118,32 @@ namespace SOLLAVIA.BradeVia.UI.Views
         public bool checkRejectChanges()
         {
             zakljuciVnos();
-            if (Presenter.PresentDSDocument.HasChanges())
+            if (imaSpremembe())
             {
                 if (MessageBox.Show("Pretvorba vsebuje neshranjene spremembe. Ali jih želite zavreči?", "Neshranjene spremembe", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     return false;
                 Presenter.PresentDSDocument.RejectChanges();
             }
             return true;
+        }
+
+        /// <summary>
+        /// True when a row was added or deleted or holds a value other than the one read. Mono's
+        /// bindings write the unchanged values back on validation, which leaves rows Modified.
+        /// </summary>
+        private bool imaSpremembe()
+        {
+            foreach (DataTable table in Presenter.PresentDSDocument.Tables)
+                foreach (DataRow row in table.Rows)
+                {
+                    if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Deleted)
+                        return true;
+                    if (row.RowState == DataRowState.Modified)
+                        foreach (DataColumn column in table.Columns)
+                            if (!row[column, DataRowVersion.Original].Equals(row[column]))
+                                return true;
+                }
+            return false;
         }
 
         /// <summary>
@@ -212,6 +233,9 @@ namespace SOLLAVIA.BradeVia.UI.Views
 
         private void textBoxGlava_Validated(object sender, EventArgs e)
         {
+            // Mono validates every child on closing, also with no conversion open or a deleted one.
+            if (Presenter.PresentDocumentRow == null || Presenter.PresentDocumentRow.RowState == DataRowState.Detached)
+                return;
             bindingSourceDocument.EndEdit();
             updatePrejemnikRelations(true);
         }

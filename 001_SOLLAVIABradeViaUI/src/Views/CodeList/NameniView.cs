@@ -95,6 +95,11 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
             NameniValidator validator = new NameniValidator();
 
+            // A row still being edited is committed first, so that it is checked and saved too;
+            // the grid is then rebuilt, as Mono's grid shows a committed new row twice.
+            bindingSource.EndEdit();
+            bindingSource.ResetBindings(false);
+
             foreach (DSNameni.NameniRow row in Presenter.Data.Nameni)
             {
                 if ((row.RowState != DataRowState.Unchanged) && (row.RowState != DataRowState.Deleted))
@@ -153,12 +158,15 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         }
 
         /// <summary>
-        /// Moving the current cell to the first cell of the new-row placeholder starts a new row
-        /// that can be typed into directly.
+        /// A new row with a fresh Guid is added through the binding source (Mono's grid adds a
+        /// second, empty row when its new-row placeholder is entered), and its first cell is
+        /// opened for typing.
         /// </summary>
         protected override void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
-            nameniDataGridView.CurrentCell = nameniDataGridView.Rows[nameniDataGridView.NewRowIndex].Cells[0];
+            ((DataRowView)bindingSource.AddNew())["ID"] = Guid.NewGuid();
+            nameniDataGridView.CurrentCell = nameniDataGridView.Rows[bindingSource.Count - 1].Cells[0];
+            nameniDataGridView.BeginEdit(true);
         }
 
         protected override string getHelpTopic()
@@ -226,7 +234,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             // 
             this.nameniDataGridView.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.nameniDataGridView.AutoGenerateColumns = false;
-            this.nameniDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.nameniDataGridView.AllowUserToAddRows = false;
             this.nameniDataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.nameniDataGridView.Columns.AddRange(new DataGridViewColumn[] {
                 this.classificationDataGridViewTextBoxColumn,
@@ -238,6 +246,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
                 this.imeDataGridViewTextBoxColumn,
                 this.definicijaDataGridViewTextBoxColumn,
                 this.ID});
+            this.nameniDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.nameniDataGridView.DataSource = this.nameniBindingSource;
             this.nameniDataGridView.Location = new System.Drawing.Point(0, 28);
             this.nameniDataGridView.Name = "nameniDataGridView";

@@ -33,6 +33,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             this.panelDeliSklicev = new System.Windows.Forms.Panel();
             this.dataGridViewDeliSklicev = new System.Windows.Forms.DataGridView();
             this.labelDeliSklicev = new System.Windows.Forms.Label();
+            this.buttonInsertDeliSklicev = new Qios.DevSuite.Components.QButton();
             this.bindingSourceDeliSklicev = new System.Windows.Forms.BindingSource(this.components);
             this.panelDockBottom = new System.Windows.Forms.Panel();
             this.buttonInsert = new Qios.DevSuite.Components.QButton();
@@ -57,6 +58,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             // 
             // panelDeliSklicev
             // 
+            this.panelDeliSklicev.Controls.Add(this.buttonInsertDeliSklicev);
             this.panelDeliSklicev.Controls.Add(this.dataGridViewDeliSklicev);
             this.panelDeliSklicev.Controls.Add(this.labelDeliSklicev);
             this.panelDeliSklicev.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -68,6 +70,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             // 
             // dataGridViewDeliSklicev
             // 
+            this.dataGridViewDeliSklicev.AllowUserToAddRows = false;
             this.dataGridViewDeliSklicev.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewDeliSklicev.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridViewDeliSklicev.Location = new System.Drawing.Point(0, 20);
@@ -85,6 +88,17 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             this.labelDeliSklicev.TabIndex = 0;
             this.labelDeliSklicev.Text = "Deli sklicev izbrane banke";
             this.labelDeliSklicev.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // buttonInsertDeliSklicev
+            // 
+            this.buttonInsertDeliSklicev.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonInsertDeliSklicev.Image = null;
+            this.buttonInsertDeliSklicev.Location = new System.Drawing.Point(757, 0);
+            this.buttonInsertDeliSklicev.Name = "buttonInsertDeliSklicev";
+            this.buttonInsertDeliSklicev.Size = new System.Drawing.Size(115, 20);
+            this.buttonInsertDeliSklicev.TabIndex = 2;
+            this.buttonInsertDeliSklicev.Text = "Dodaj del sklica";
+            this.buttonInsertDeliSklicev.Click += new System.EventHandler(this.buttonInsertDeliSklicev_Click);
             // 
             // panelDockBottom
             // 
@@ -315,6 +329,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         private System.Windows.Forms.Panel panelDeliSklicev;
         private System.Windows.Forms.DataGridView dataGridViewDeliSklicev;
         private System.Windows.Forms.Label labelDeliSklicev;
+        private Qios.DevSuite.Components.QButton buttonInsertDeliSklicev;
         private System.Windows.Forms.BindingSource bindingSourceDeliSklicev;
         private System.Windows.Forms.Panel panelDockBottom;
         private Qios.DevSuite.Components.QButton buttonInsert;

@@ -61,10 +61,26 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
         private void buttonInsert_Click(object sender, EventArgs e)
         {
-            // AddNew makes the new row current; column 1 is then focused and put into edit mode.
+            // AddNew puts the new row last; column 1 of it is then focused and put into edit mode.
             BindingSource.AddNew();
-            this.dataGridViewGlava.CurrentCell = this.dataGridViewGlava[1, BindingSource.Position];
+            this.dataGridViewGlava.CurrentCell = this.dataGridViewGlava[1, BindingSource.Count - 1];
             dataGridViewGlava.BeginEdit(true);
+        }
+
+        /// <summary>
+        /// Adds a reference part to the selected bank; the bank row is committed first so that the
+        /// part is linked to it. (Mono's grid adds a second, empty row when its new-row placeholder
+        /// is entered, so rows are added through the binding sources.)
+        /// </summary>
+        private void buttonInsertDeliSklicev_Click(object sender, EventArgs e)
+        {
+            if (BindingSource.Current == null)
+                return;
+            BindingSource.EndEdit();
+            BindingSource.ResetBindings(false);
+            bindingSourceDeliSklicev.AddNew();
+            this.dataGridViewDeliSklicev.CurrentCell = this.dataGridViewDeliSklicev[0, bindingSourceDeliSklicev.Count - 1];
+            dataGridViewDeliSklicev.BeginEdit(true);
         }
 
         private void SaveData()
@@ -144,6 +160,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         protected override void SetBindings(DSDocument data)
         {
             data.Prejemnik.TableNewRow += new DataTableNewRowEventHandler(Prejemnik_TableNewRow);
+            data.DeliSklicev.TableNewRow += new DataTableNewRowEventHandler(DeliSklicev_TableNewRow);
             columnNadrejeniID.DataSource = new DataView(data.Prejemnik, "BankaPlacnikPrejemnik = 'B'", "Naziv", DataViewRowState.CurrentRows);
 
             base.SetBindings(data);
@@ -164,6 +181,16 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         }
 
         /// <summary>
+        /// A new reference part starts with empty keys instead of nulls, so that it can be
+        /// committed and the validator reports what is missing.
+        /// </summary>
+        private void DeliSklicev_TableNewRow(object sender, DataTableNewRowEventArgs e)
+        {
+            e.Row["PEBanke"] = "";
+            e.Row["VrstaPosla"] = "";
+        }
+
+        /// <summary>
         /// Checks the added and changed rows with the validators; their errors show on the rows
         /// and cells of the grids.
         /// </summary>
@@ -172,11 +199,13 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             bool pravilno = true;
             DSDocument data = ((PrejemnikiPresenter)Presenter).Data;
 
-            // Edits still open in the grids are committed first, so that they are checked too.
+            // Edits still open in the grids are committed first, so that they are checked too;
+            // the grids are then rebuilt, as Mono's grid shows a committed new row twice.
             dataGridViewGlava.EndEdit();
             BindingSource.EndEdit();
             dataGridViewDeliSklicev.EndEdit();
             bindingSourceDeliSklicev.EndEdit();
+            BindingSource.ResetBindings(false);
 
             PrejemnikiValidator prejemnikiValidator = new PrejemnikiValidator();
             foreach (DSDocument.PrejemnikRow row in data.Prejemnik)
@@ -235,6 +264,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         {
             DSDocument data = ((PrejemnikiPresenter)Presenter).Data;
             data.Prejemnik.TableNewRow -= new DataTableNewRowEventHandler(Prejemnik_TableNewRow);
+            data.DeliSklicev.TableNewRow -= new DataTableNewRowEventHandler(DeliSklicev_TableNewRow);
             data.Prejemnik.RejectChanges();
             data.DeliSklicev.RejectChanges();
         }

@@ -57,14 +57,28 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
         private void buttonInsert_Click(object sender, EventArgs e)
         {
-            // After AddNew the current row is the new one; focus goes to its column 1 for editing.
+            // AddNew puts the new row last; focus goes to its column 1 for editing.
             BindingSource.AddNew();
-            this.dataGridViewGlava.CurrentCell = this.dataGridViewGlava[1, BindingSource.Position];
+            this.dataGridViewGlava.CurrentCell = this.dataGridViewGlava[1, BindingSource.Count - 1];
             dataGridViewGlava.BeginEdit(true);
         }
 
         private void SaveData()
         {
+            // A row still being edited is committed first, so that it is saved too (an empty key
+            // is refused by the data set); the grid is then rebuilt, as Mono's grid shows a
+            // committed new row twice.
+            try
+            {
+                BindingSource.EndEdit();
+            }
+            catch (DataException ex)
+            {
+                MessageBox.Show(ex.Message, "Opozorilo");
+                return;
+            }
+            BindingSource.ResetBindings(false);
+
             string[] errors = ((PrevajalnaNameniPresenter)Presenter).OnViewSave();
 
             if (errors.Length > 0)
