@@ -138,5 +138,19 @@ namespace SOLLAVIA.BradeVia.Tests.UI
             Assert.Equal(!result, _shell.PresentDSDocument.HasChanges());
             Assert.Equal(saved || !result ? 1 : 0, _shell.PresentDSDocument.Document.Rows.Count);
         }
+
+        [Fact]
+        public void DocumentView_CheckRejectChanges_DoesNotAskForValuesWrittenBackUnchanged()
+        {
+            Import(false);
+            Assert.Empty(_shell.SaveDocument());
+            _shell.PresentDocumentRow.Comments = _shell.PresentDocumentRow.Comments;
+            Timer timer = new Timer();
+            timer.Tick += delegate { Application.OpenForms[Application.OpenForms.Count - 1].DialogResult = DialogResult.No; };
+            timer.Start();
+
+            Assert.True(new DocumentView().checkRejectChanges());
+            timer.Stop();
+        }
     }
 }

@@ -238,6 +238,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             // 
             // columnNadrejeniID
             // 
+            this.columnNadrejeniID.CellTemplate = new BankaCell();
             this.columnNadrejeniID.DataPropertyName = "NadrejeniID";
             this.columnNadrejeniID.DisplayMember = "Naziv";
             this.columnNadrejeniID.HeaderText = "Banka";

@@ -201,8 +201,12 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
             // Edits still open in the grids are committed first, so that they are checked too;
             // the grids are then rebuilt, as Mono's grid shows a committed new row twice.
+            foreach (DataRow r in data.DeliSklicev.Rows) Console.WriteLine("DBG1 " + r.RowState + " " + (r.RowState == DataRowState.Deleted ? "" : r["PEBanke"] + "|" + r["SklicP1"]));
+            Console.WriteLine("DBG1 bs=" + bindingSourceDeliSklicev.Count + " grid=" + dataGridViewDeliSklicev.Rows.Count + " edit=" + dataGridViewDeliSklicev.IsCurrentCellInEditMode + " cc=" + dataGridViewDeliSklicev.CurrentCell + " val=" + (dataGridViewDeliSklicev.Rows.Count > 0 ? dataGridViewDeliSklicev.Rows[0].Cells[0].Value : null));
             dataGridViewGlava.EndEdit();
             BindingSource.EndEdit();
+            foreach (DataRow r in data.DeliSklicev.Rows) Console.WriteLine("DBG2 " + r.RowState + " " + (r.RowState == DataRowState.Deleted ? "" : r["PEBanke"] + "|" + r["SklicP1"]));
+            Console.WriteLine("DBG2 bs=" + bindingSourceDeliSklicev.Count + " grid=" + dataGridViewDeliSklicev.Rows.Count);
             dataGridViewDeliSklicev.EndEdit();
             bindingSourceDeliSklicev.EndEdit();
             BindingSource.ResetBindings(false);
@@ -255,6 +259,31 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         /// </summary>
         private void dataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
+        }
+
+        /// <summary>
+        /// Cell of the Banka column: Mono's combo-box cell shows the ID and parses the shown text
+        /// as the ID, so the bank's name is shown and the ID of the bank chosen is taken.
+        /// </summary>
+        private class BankaCell : DataGridViewComboBoxCell
+        {
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter valueTypeConverter, System.ComponentModel.TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                if (!(DataSource is DataView))
+                    return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+                foreach (DataRowView banka in (DataView)DataSource)
+                    if (banka["ID"].Equals(value))
+                        return banka["Naziv"];
+                return "";
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+            {
+                ComboBox comboBox = DataGridView.EditingControl as ComboBox;
+                if (comboBox != null && comboBox.SelectedValue != null)
+                    return comboBox.SelectedValue;
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
         }
 
         /// <summary>
