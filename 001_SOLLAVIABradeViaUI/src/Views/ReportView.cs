@@ -52,10 +52,21 @@ namespace SOLLAVIA.BradeVia.UI.Views
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
-            Rectangle m = e.MarginBounds;
+            // A printer's page is drawn in points: Mono's printer places text in points whatever
+            // the page unit, so only there do text and lines meet. Margins and columns are given in
+            // hundredths of an inch, k turns them into the page unit.
+            float k = 1;
+            if (!printDocument1.PrintController.IsPreview)
+            {
+                g.PageUnit = GraphicsUnit.Point;
+                k = 0.72f;
+            }
+            RectangleF m = new RectangleF(e.MarginBounds.Left * k, e.MarginBounds.Top * k, e.MarginBounds.Width * k, e.MarginBounds.Height * k);
             float y = m.Top;
             float h = Font.GetHeight(g) + 2;
-            float[] x = new float[] { 0, 30, 95, 170, 305, 435, 475, 545 };
+            float[] x = new float[] { 0, 28, 105, 170, 325, 455, 492, 560 };
+            for (int i = 0; i < x.Length; i++)
+                x[i] *= k;
             string[] naslovi = new string[] { "Zap.", "Datum", "Znesek", "Račun prejemnika", "Prejemnik", "Koda", "Partija", "Namen" };
 
             _stran++;
@@ -106,7 +117,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
                 _vrstica++;
             }
 
-            g.DrawString("Stran " + _stran, Font, Brushes.Black, m.Right - 60, m.Bottom);
+            g.DrawString("Stran " + _stran, Font, Brushes.Black, m.Right - 60 * k, m.Bottom);
             e.HasMorePages = _vrstica < _rows.Count;
         }
     }

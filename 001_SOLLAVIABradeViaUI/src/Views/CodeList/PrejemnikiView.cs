@@ -88,6 +88,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             if (!ValidateData())
             {
                 MessageBox.Show("Podatki niso pravilni, zato shranjevanje ni mogoče.", "Opozorilo");
+                ActiveControl.Focus();
                 return;
             }
 
@@ -164,6 +165,10 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             columnNadrejeniID.DataSource = new DataView(data.Prejemnik, "BankaPlacnikPrejemnik = 'B'", "Naziv", DataViewRowState.CurrentRows);
 
             base.SetBindings(data);
+            // Mono's grid binds its columns to the list's fields when its source is set, and the
+            // reference parts get their fields only now.
+            dataGridViewDeliSklicev.DataSource = null;
+            dataGridViewDeliSklicev.DataSource = bindingSourceDeliSklicev;
 
             if (iNovIBAN != null)
             {
@@ -201,12 +206,8 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
             // Edits still open in the grids are committed first, so that they are checked too;
             // the grids are then rebuilt, as Mono's grid shows a committed new row twice.
-            foreach (DataRow r in data.DeliSklicev.Rows) Console.WriteLine("DBG1 " + r.RowState + " " + (r.RowState == DataRowState.Deleted ? "" : r["PEBanke"] + "|" + r["SklicP1"]));
-            Console.WriteLine("DBG1 bs=" + bindingSourceDeliSklicev.Count + " grid=" + dataGridViewDeliSklicev.Rows.Count + " edit=" + dataGridViewDeliSklicev.IsCurrentCellInEditMode + " cc=" + dataGridViewDeliSklicev.CurrentCell + " val=" + (dataGridViewDeliSklicev.Rows.Count > 0 ? dataGridViewDeliSklicev.Rows[0].Cells[0].Value : null));
             dataGridViewGlava.EndEdit();
             BindingSource.EndEdit();
-            foreach (DataRow r in data.DeliSklicev.Rows) Console.WriteLine("DBG2 " + r.RowState + " " + (r.RowState == DataRowState.Deleted ? "" : r["PEBanke"] + "|" + r["SklicP1"]));
-            Console.WriteLine("DBG2 bs=" + bindingSourceDeliSklicev.Count + " grid=" + dataGridViewDeliSklicev.Rows.Count);
             dataGridViewDeliSklicev.EndEdit();
             bindingSourceDeliSklicev.EndEdit();
             BindingSource.ResetBindings(false);
