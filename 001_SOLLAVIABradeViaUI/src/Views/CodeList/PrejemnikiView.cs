@@ -88,6 +88,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             if (!ValidateData())
             {
                 MessageBox.Show("Podatki niso pravilni, zato shranjevanje ni mogoče.", "Opozorilo");
+                // Under Mono no control has the keyboard after the box closes.
                 ActiveControl.Focus();
                 return;
             }
