@@ -13,7 +13,8 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents
         public string ConnectionString { get; set; }
 
         /// <summary>
-        /// The whole text of the file, or an empty string when the file does not exist yet.
+        /// The whole text of the file, or an empty string when the file does not exist yet. Lines
+        /// end as Environment.NewLine, on which the readers split, whichever line ends the file has.
         /// </summary>
         public string Read(Encoding encoding)
         {
@@ -21,7 +22,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents
             {
                 return "";
             }
-            return File.ReadAllText(ConnectionString, encoding);
+            return File.ReadAllText(ConnectionString, encoding).Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
         }
 
         /// <summary>

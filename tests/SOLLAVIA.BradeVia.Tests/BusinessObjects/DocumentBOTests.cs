@@ -85,7 +85,8 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
         private string WriteFile(params string[] lines)
         {
             string file = Path.Combine(_folder, Guid.NewGuid() + ".txt");
-            File.WriteAllText(file, string.Join(Environment.NewLine, lines) + Environment.NewLine, Win1250);
+            // Bank files end their lines with CR LF.
+            File.WriteAllText(file, string.Join("\r\n", lines) + "\r\n", Win1250);
             return file;
         }
 
