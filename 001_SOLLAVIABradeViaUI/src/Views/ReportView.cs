@@ -54,7 +54,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
             Graphics g = e.Graphics;
             // A printer's page is drawn in points: Mono's printer places text in points whatever
             // the page unit, so only there do text and lines meet. Margins and columns are given in
-            // hundredths of an inch, k turns them into the page unit.
+            // hundredths of an inch, k turns them into the page unit; columns are shares of the width.
             float k = 1;
             if (!printDocument1.PrintController.IsPreview)
             {
@@ -64,9 +64,9 @@ namespace SOLLAVIA.BradeVia.UI.Views
             RectangleF m = new RectangleF(e.MarginBounds.Left * k, e.MarginBounds.Top * k, e.MarginBounds.Width * k, e.MarginBounds.Height * k);
             float y = m.Top;
             float h = Font.GetHeight(g) + 2;
-            float[] x = new float[] { 0, 28, 105, 170, 325, 455, 492, 560 };
+            float[] x = new float[] { 0, 0.04f, 0.14f, 0.24f, 0.45f, 0.64f, 0.70f, 0.81f };
             for (int i = 0; i < x.Length; i++)
-                x[i] *= k;
+                x[i] *= m.Width;
             string[] naslovi = new string[] { "Zap.", "Datum", "Znesek", "Račun prejemnika", "Prejemnik", "Koda", "Partija", "Namen" };
 
             _stran++;
