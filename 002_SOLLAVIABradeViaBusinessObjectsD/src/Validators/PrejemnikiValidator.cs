@@ -100,7 +100,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Validators
                     {
                         addError(aRow, "BIC", "Pri bankah mora biti oznaka BIC vpisana.");
                     }
-                    else if (aRow.BIC.Substring(4, 2) != "SI")
+                    else if (aRow.BIC.Length < 6 || aRow.BIC.Substring(4, 2) != "SI")
                     {
                         addError(aRow, "BIC", "Oznaka BIC ni pravilna.");
                     }                

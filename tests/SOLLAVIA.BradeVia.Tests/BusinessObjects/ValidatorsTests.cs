@@ -21,6 +21,7 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
         [InlineData(DocumentBOTests.Oseba, "L", "", "", false, "Davcna", "Davčna številka mora biti vpisana.")]
         [InlineData(DocumentBOTests.Oseba, "P", "", "", true, "NadrejeniID", "Izbrana banka, kjer je odprt račun, ne ustreza šifri banke iz IBAN.")]
         [InlineData("SI56010000000400014", "B", "", "BANCDE2X", false, "BIC", "Oznaka BIC ni pravilna.")]
+        [InlineData("SI56010000000400014", "B", "", "BANC", false, "BIC", "Oznaka BIC ni pravilna.")]
         [InlineData(DocumentBOTests.BankaA, "B", "", "BANASI2X", false, "IBAN", "Vrstica s takim IBAN že obstaja.")]
         public void PrejemnikiValidator_ChecksRow(string iban, string type, string davcna, string bic, bool wrongBank, string column, string error)
         {
