@@ -173,7 +173,8 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document
             // With an exporter type that has no case above, exporter stays null and this call
             // throws.
             errors = exporter.Export(ref aDoc, ref _data, out content, ref worker);
-            if (errors != null && errors.Count > 0)
+            // A cancelled export leaves the content incomplete: nothing is written.
+            if (errors != null && errors.Count > 0 || worker.CancellationPending)
             {
                 return errors;
             }

@@ -213,6 +213,21 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
             Assert.False(File.Exists(file));
         }
 
+        [Fact]
+        public void ExportFile_CancelledWritesNothing()
+        {
+            Import(GoodFile());
+            _docRow.ExportType = (short)ExporterTypes.ISO20022;
+            string file = Path.Combine(_folder, "prekinjen.xml");
+            BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
+            worker.CancelAsync();
+
+            _bo.ExportFile(ref _ds, ref _docRow, file, ExporterTypes.ISO20022, ref worker);
+
+            Assert.False(File.Exists(file));
+            Assert.True(_docRow.IsNull("ImeIzvozneDatoteke"));
+        }
+
         private XDocument Export(ExporterTypes type)
         {
             Assert.Empty(Import(GoodFile()));
