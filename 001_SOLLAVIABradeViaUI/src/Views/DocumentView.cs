@@ -152,21 +152,29 @@ namespace SOLLAVIA.BradeVia.UI.Views
         /// </summary>
         public void updatePrejemnikRelations(bool aValidiraj)
         {
-            DSDocument dsDocument = Presenter.PresentDSDocument;
             DSDocument.DocumentRow document = Presenter.PresentDocumentRow;
-            DSDocument.PrejemnikRow prejemnik = dsDocument.GetPrejemnikRowByIBAN(document.DebtorIBAN);
+            DSDocument.PrejemnikRow prejemnik = najdiPrejemnika(document.DebtorIBAN);
 
-            if (document.PrejemnikRow != (prejemnik.ID != Guid.Empty ? prejemnik : null))
-                document.PrejemnikRow = prejemnik.ID != Guid.Empty ? prejemnik : null;
+            if (document.PrejemnikRow != prejemnik)
+                document.PrejemnikRow = prejemnik;
             foreach (DSDocument.DocumentItemRow row in document.GetChildRows("Document_DocumentItem"))
             {
-                prejemnik = dsDocument.GetPrejemnikRowByIBAN(row.PoravnalniRacun);
-                if (row.PrejemnikRow != (prejemnik.ID != Guid.Empty ? prejemnik : null))
-                    row.PrejemnikRow = prejemnik.ID != Guid.Empty ? prejemnik : null;
+                prejemnik = najdiPrejemnika(row.PoravnalniRacun);
+                if (row.PrejemnikRow != prejemnik)
+                    row.PrejemnikRow = prejemnik;
             }
             if (aValidiraj)
                 Presenter.PresentDocumentBO.ValidateData(document);
             prikaziNapake();
+        }
+
+        /// <summary>
+        /// The code-list row with this IBAN, null when the code list has none.
+        /// </summary>
+        private DSDocument.PrejemnikRow najdiPrejemnika(string iban)
+        {
+            DSDocument.PrejemnikRow prejemnik = Presenter.PresentDSDocument.GetPrejemnikRowByIBAN(iban);
+            return prejemnik.ID != Guid.Empty ? prejemnik : null;
         }
 
         /// <summary>
@@ -184,16 +192,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
             errorProvider1.SetError(textBoxSteviloVrstic, document.GetColumnError("SteviloVrstic"));
             errorProvider1.SetError(textBoxSkupniZnesek, document.GetColumnError("SkupniZnesek"));
             errorProvider1.SetError(textBoxVrstaIzvoza, document.GetColumnError("ExportType"));
-            foreach (DataGridViewRow gridRow in dataGridViewPostavke.Rows)
-            {
-                DataRow row = ((DataRowView)gridRow.DataBoundItem).Row;
-                gridRow.ErrorText = row.RowError;
-                foreach (DataGridViewCell cell in gridRow.Cells)
-                {
-                    if (cell.OwningColumn.DataPropertyName != "")
-                        cell.ErrorText = row.GetColumnError(cell.OwningColumn.DataPropertyName);
-                }
-            }
+            GridErrors.Show(dataGridViewPostavke);
         }
 
         private void dataGridViewPostavke_CellEndEdit(object sender, DataGridViewCellEventArgs e)

@@ -233,26 +233,9 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
                 }
             }
 
-            showErrors(dataGridViewGlava);
-            showErrors(dataGridViewDeliSklicev);
+            GridErrors.Show(dataGridViewGlava);
+            GridErrors.Show(dataGridViewDeliSklicev);
             return pravilno;
-        }
-
-        /// <summary>
-        /// Puts the data rows' errors on the grid's rows and cells (Mono's grid does not read
-        /// them from the rows itself).
-        /// </summary>
-        private static void showErrors(DataGridView grid)
-        {
-            foreach (DataGridViewRow gridRow in grid.Rows)
-            {
-                DataRowView row = gridRow.DataBoundItem as DataRowView;
-                if (row == null)
-                    continue;
-                gridRow.ErrorText = row.Row.RowError;
-                foreach (DataGridViewCell cell in gridRow.Cells)
-                    cell.ErrorText = row.Row.GetColumnError(cell.OwningColumn.DataPropertyName);
-            }
         }
 
         /// <summary>
