@@ -18,6 +18,7 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
         [InlineData("DE89370400440532013000", "P", "", "", false, "IBAN", "IBAN ni pravilen.")]
         [InlineData("SI56020000000567800", "P", "", "", false, "IBAN", "IBAN ni pravilen.")]
         [InlineData(DocumentBOTests.Oseba, "P", "12345678", "", false, "Davcna", "Davčna številka ni pravilna.")]
+        [InlineData(DocumentBOTests.Oseba, "P", "1234567A", "", false, "Davcna", "Davčna številka ni pravilna.")]
         [InlineData(DocumentBOTests.Oseba, "L", "", "", false, "Davcna", "Davčna številka mora biti vpisana.")]
         [InlineData(DocumentBOTests.Oseba, "P", "", "", true, "NadrejeniID", "Izbrana banka, kjer je odprt račun, ne ustreza šifri banke iz IBAN.")]
         [InlineData("SI56010000000400014", "B", "", "BANCDE2X", false, "BIC", "Oznaka BIC ni pravilna.")]

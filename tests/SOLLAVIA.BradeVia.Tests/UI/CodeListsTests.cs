@@ -1,8 +1,14 @@
 using System;
+using System.Linq;
+using System.Windows.Forms;
 using SOLLAVIA.BradeVia.BusinessEntities.CodeLists;
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
 using SOLLAVIA.BradeVia.Framework;
+using SOLLAVIA.BradeVia.UI;
+using SOLLAVIA.BradeVia.UI.Common;
 using SOLLAVIA.BradeVia.UI.Views.CodeList;
+using Unity;
+using Unity.Lifetime;
 using Xunit;
 
 namespace SOLLAVIA.BradeVia.Tests.UI
@@ -67,6 +73,44 @@ namespace SOLLAVIA.BradeVia.Tests.UI
 
             new PrevajalnaNameniPresenter { View = this }.OnViewLoaded();
             Assert.Equal("SALA", ((DSPrevajalnaNameni)_shown).getBySifraBO("001").NamenSCT);
+        }
+
+        /// <summary>The values, by column name, on the last row of the grid named grid.</summary>
+        private static void Vpisi(Form view, string grid, params string[] columnValue)
+        {
+            DataGridView dataGridView = (DataGridView)view.Controls.Find(grid, true)[0];
+            dataGridView.EndEdit();
+            for (int i = 0; i < columnValue.Length; i += 2)
+                dataGridView.Rows[dataGridView.RowCount - 1].Cells[columnValue[i]].Value = columnValue[i + 1];
+        }
+
+        [Fact]
+        public void PrejemnikiView_SavesEveryReferencePartOfBankAddedInOneSitting()
+        {
+            Globals.Container = new UnityContainer();
+            Globals.Container.RegisterType<ShellPresenter>(new ContainerControlledLifetimeManager());
+            Timer timer = new Timer();
+            timer.Tick += delegate { Application.OpenForms[Application.OpenForms.Count - 1].DialogResult = DialogResult.OK; };
+            using (PrejemnikiView view = new PrejemnikiView())
+            {
+                view.SetState("Banka");
+                view.Show();
+                Button dodaj = (Button)view.Controls.Find("buttonInsertDeliSklicev", true)[0];
+
+                ((Button)view.Controls.Find("buttonInsert", true)[0]).PerformClick();
+                Vpisi(view, "dataGridViewGlava", "columnIBAN", "SI56010000000200000", "columnNaziv", "Banka A", "columnNaslov", "Trg 1", "columnKraj", "Ljubljana", "columnDrzava", "SI", "columnBIC", "BANASI2X");
+                dodaj.PerformClick();
+                Vpisi(view, "dataGridViewDeliSklicev", "columnPEBanke", "123", "columnVrstaPosla", "45", "columnModel", "05", "columnSklicP1", "12343");
+                dodaj.PerformClick();
+                Vpisi(view, "dataGridViewDeliSklicev", "columnPEBanke", "201", "columnVrstaPosla", "11", "columnModel", "05", "columnSklicP1", "56782");
+                timer.Start();
+                ((Button)view.Controls.Find("buttonSave", true)[0]).PerformClick();
+                timer.Stop();
+            }
+
+            ShellPresenter shell = new ShellPresenter();
+            shell.InitializeCodeLists();
+            Assert.Equal(new[] { "123/45", "201/11" }, shell.PresentDSDocument.DeliSklicev.Rows.Cast<DSDocument.DeliSklicevRow>().Select(d => d.PEBanke + "/" + d.VrstaPosla).OrderBy(s => s));
         }
     }
 }

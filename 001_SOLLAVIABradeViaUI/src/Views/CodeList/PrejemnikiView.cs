@@ -68,16 +68,23 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         }
 
         /// <summary>
-        /// Adds a reference part to the selected bank; the bank row is committed first so that the
-        /// part is linked to it. (Mono's grid adds a second, empty row when its new-row placeholder
-        /// is entered, so rows are added through the binding sources.)
+        /// Adds a reference part to the selected bank; the part being typed and then the bank row
+        /// are committed first, so that the part is kept and the new one is linked to the bank.
+        /// (Mono's grid adds a second, empty row when its new-row placeholder is entered, so rows
+        /// are added through the binding sources.)
         /// </summary>
         private void buttonInsertDeliSklicev_Click(object sender, EventArgs e)
         {
             if (BindingSource.Current == null)
                 return;
+            dataGridViewDeliSklicev.EndEdit();
+            bindingSourceDeliSklicev.EndEdit();
             BindingSource.EndEdit();
             BindingSource.ResetBindings(false);
+            // A new bank's parts are a new list, whose fields the grid's columns bind to only
+            // when the grid gets its source again (as in SetBindings).
+            dataGridViewDeliSklicev.DataSource = null;
+            dataGridViewDeliSklicev.DataSource = bindingSourceDeliSklicev;
             bindingSourceDeliSklicev.AddNew();
             this.dataGridViewDeliSklicev.CurrentCell = this.dataGridViewDeliSklicev[0, bindingSourceDeliSklicev.Count - 1];
             dataGridViewDeliSklicev.BeginEdit(true);
@@ -205,12 +212,13 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             bool pravilno = true;
             DSDocument data = ((PrejemnikiPresenter)Presenter).Data;
 
-            // Edits still open in the grids are committed first, so that they are checked too;
-            // the grids are then rebuilt, as Mono's grid shows a committed new row twice.
-            dataGridViewGlava.EndEdit();
-            BindingSource.EndEdit();
+            // Edits still open in the grids are committed first, so that they are checked too, the
+            // reference part before its bank (committing the bank resets the parts' list); the
+            // grids are then rebuilt, as Mono's grid shows a committed new row twice.
             dataGridViewDeliSklicev.EndEdit();
             bindingSourceDeliSklicev.EndEdit();
+            dataGridViewGlava.EndEdit();
+            BindingSource.EndEdit();
             BindingSource.ResetBindings(false);
 
             PrejemnikiValidator prejemnikiValidator = new PrejemnikiValidator();

@@ -108,12 +108,14 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             // 
             this.columnNamenDO.DataPropertyName = "NamenDO";
             this.columnNamenDO.HeaderText = "Namen (NPIDO)";
+            this.columnNamenDO.MaxInputLength = 3;
             this.columnNamenDO.Name = "columnNamenDO";
             // 
             // columnNamenSCT
             // 
             this.columnNamenSCT.DataPropertyName = "NamenSCT";
             this.columnNamenSCT.HeaderText = "Namen (SEPA)";
+            this.columnNamenSCT.MaxInputLength = 4;
             this.columnNamenSCT.Name = "columnNamenSCT";
             // 
             // dSPrevajalnaNameni

@@ -19,6 +19,9 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             InitializeComponent();
 
             InitializeDataGlava();
+            // Mono's text column keeps MaxInputLength to itself; its cells take it from the template.
+            ((DataGridViewTextBoxCell)columnNamenDO.CellTemplate).MaxInputLength = columnNamenDO.MaxInputLength;
+            ((DataGridViewTextBoxCell)columnNamenSCT.CellTemplate).MaxInputLength = columnNamenSCT.MaxInputLength;
         }
 
         #region SetPresenter

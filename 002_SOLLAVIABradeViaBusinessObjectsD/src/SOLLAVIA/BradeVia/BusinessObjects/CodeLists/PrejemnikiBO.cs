@@ -155,14 +155,13 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists {
 			int zdavcna = 0;
 			int kdavcna = 0;
 			
-            // Only exactly eight characters are checked. Any other length returns false, while a
+            // Only exactly eight digits are checked. Anything else returns false, while a
             // null input throws here.
-            if (aDavcna.Length == 8) {	
+            if (System.Text.RegularExpressions.Regex.IsMatch(aDavcna, "^[0-9]{8}$")) {	
 				foreach (char c in aDavcna) {
 					if (i <= 7) {
 						// Weights run from 8 for the first digit down to 2 for the seventh. For
-						// example, "1234567" gives 8+14+18+20+20+18+14 = 112. A non-digit
-						// character throws because there is no catch here.
+						// example, "1234567" gives 8+14+18+20+20+18+14 = 112.
 						vsota = vsota + ((9 - i) * Convert.ToInt32(c.ToString()));
 					} else if (i == 8) {
 						zdavcna = Convert.ToInt32(c.ToString());
