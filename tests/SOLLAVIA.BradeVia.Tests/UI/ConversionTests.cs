@@ -1,13 +1,17 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using SOLLAVIA.BradeVia.BusinessEntities.Document;
 using SOLLAVIA.BradeVia.UI;
 using SOLLAVIA.BradeVia.UI.Common;
 using SOLLAVIA.BradeVia.UI.Views;
+using SOLLAVIA.BradeVia.UI.Views.Start;
 using Unity;
 using Unity.Lifetime;
 using Xunit;
@@ -151,6 +155,36 @@ namespace SOLLAVIA.BradeVia.Tests.UI
 
             Assert.True(new DocumentView().checkRejectChanges());
             timer.Stop();
+        }
+
+        [Fact]
+        public void History_DoubleClickOpensClickedConversionAfterDiscardingUnsavedOne()
+        {
+            Globals.Container.RegisterType<DocumentView>(new ContainerControlledLifetimeManager());
+            Globals.Container.RegisterType<StartPageHistoryView>(new ContainerControlledLifetimeManager());
+            using (ShellView shell = Globals.Container.Resolve<ShellView>())
+            {
+                shell.Show();
+                Import(false);
+                DSDocument.DocumentRow b = _shell.PresentDocumentRow;
+                b.DateCreated = b.DateCreated.AddMinutes(-2);
+                Assert.Empty(_shell.SaveDocument());
+                Import(false);
+                _shell.PresentDocumentRow.DateCreated = b.DateCreated.AddMinutes(1);
+                Assert.Empty(_shell.SaveDocument());
+                Import(false);
+                shell.ShowHistory();
+                StartPageHistoryView history = Globals.Container.Resolve<StartPageHistoryView>();
+                int row = Grid(history).Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem).Row == b).Index;
+                Timer timer = new Timer();
+                timer.Tick += delegate { Application.OpenForms[Application.OpenForms.Count - 1].DialogResult = DialogResult.Yes; };
+                timer.Start();
+
+                history.GetType().GetMethod("dataGridViewZgodovina_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(history, new object[] { null, new DataGridViewCellEventArgs(0, row) });
+                timer.Stop();
+
+                Assert.Same(b, _shell.PresentDocumentRow);
+            }
         }
     }
 }

@@ -21,8 +21,8 @@ namespace SOLLAVIA.BradeVia.UI.Views.Start
         }
 
         /// <summary>
-        /// Unity sets this at injection. The list shows the presenter's data set, newest first; the
-        /// data set is refilled in place, so the list stays current.
+        /// Unity sets this at injection. The list shows the saved conversions of the presenter's
+        /// data set, newest first; the data set is refilled in place, so the list stays current.
         /// </summary>
         [Dependency]
         public ShellPresenter Presenter
@@ -31,7 +31,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.Start
             set
             {
                 _presenter = value;
-                this.bindingSourceZgodovina.DataSource = _presenter.PresentDSDocument.Document;
+                this.bindingSourceZgodovina.DataSource = new DataView(_presenter.PresentDSDocument.Document, "", "", DataViewRowState.Unchanged | DataViewRowState.ModifiedCurrent);
                 this.bindingSourceZgodovina.Sort = "DateCreated DESC";
             }
         }
@@ -46,10 +46,12 @@ namespace SOLLAVIA.BradeVia.UI.Views.Start
             // A double-click on the column headers has no row.
             if (e.RowIndex < 0)
                 return;
-            // As with a new conversion, unsaved changes of the open one must be dismissed first.
+            // As with a new conversion, unsaved changes of the open one must be dismissed first;
+            // the row is read before, as dismissing them may change the list.
+            DSDocument.DocumentRow izbrana = SelectedDocument(e.RowIndex);
             if ((Presenter.View as ShellView).DocumentView.checkRejectChanges())
             {
-                Presenter.PresentDocumentRow = SelectedDocument(e.RowIndex);
+                Presenter.PresentDocumentRow = izbrana;
                 // A saved conversion has no import errors of its own.
                 Presenter.Napake = new List<string>();
                 Presenter.OnShowDocumentScreen();
