@@ -45,7 +45,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
             // 
             // printDocument1
             // 
-            this.printDocument1.DefaultPageSettings.Landscape = true;
+            this.printDocument1.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
             this.printDocument1.DocumentName = "Pretvorba";
             this.printDocument1.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.printDocument1_BeginPrint);
             this.printDocument1.EndPrint += new System.Drawing.Printing.PrintEventHandler(this.printDocument1_EndPrint);

@@ -19,7 +19,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
         private int _stran;
         private Font _fontNaslov = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold);
         private Font _fontNaslovStolpca = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
-        private StringFormat _desno = new StringFormat(StringFormatFlags.NoWrap);
+        private StringFormat _desno = new StringFormat();
 
         public ReportView()
         {
@@ -52,28 +52,33 @@ namespace SOLLAVIA.BradeVia.UI.Views
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
-            // A printer's page is drawn in points: Mono's printer places text in points whatever
-            // the page unit, so only there do text and lines meet. Margins and columns are given in
-            // hundredths of an inch, k turns them into the page unit; columns are shares of the width.
-            float k = 1;
-            if (!printDocument1.PrintController.IsPreview)
+            // The page is drawn in hundredths of an inch. Mono's printer places text in points
+            // whatever the page unit and draws it 1/0.72 as large as the preview does, so there the
+            // page is in points scaled by 0.72: text and lines meet, text is as large as in the
+            // preview and MeasureString gives what is drawn. That printer keeps one graphics for all
+            // pages, so line heights are taken at 100 dpi. Columns are shares of the width.
+            if (!printDocument1.PrintController.IsPreview && Type.GetType("Mono.Runtime") != null)
             {
                 g.PageUnit = GraphicsUnit.Point;
-                k = 0.72f;
+                g.ResetTransform();
+                g.ScaleTransform(0.72f, 0.72f);
             }
-            RectangleF m = new RectangleF(e.MarginBounds.Left * k, e.MarginBounds.Top * k, e.MarginBounds.Width * k, e.MarginBounds.Height * k);
+            RectangleF m = e.MarginBounds;
             float y = m.Top;
-            float h = Font.GetHeight(g) + 2;
-            float[] x = new float[] { 0, 0.04f, 0.14f, 0.24f, 0.45f, 0.64f, 0.70f, 0.81f };
+            float h = Font.GetHeight(100) + 2;
+            float[] x = new float[] { 0, 0.045f, 0.145f, 0.25f, 0.46f, 0.605f, 0.67f, 0.79f };
+            float[] w = new float[x.Length];
             for (int i = 0; i < x.Length; i++)
                 x[i] *= m.Width;
+            for (int i = 0; i < x.Length; i++)
+                w[i] = (i + 1 < x.Length ? x[i + 1] : m.Width) - x[i] - 6;
             string[] naslovi = new string[] { "Zap.", "Datum", "Znesek", "Račun prejemnika", "Prejemnik", "Koda", "Partija", "Namen" };
 
             _stran++;
             if (_stran == 1)
             {
                 g.DrawString("Pretvorba direktnih odobritev v SEPA", _fontNaslov, Brushes.Black, m.Left, y);
-                y += _fontNaslov.GetHeight(g) + 6;
+                y += _fontNaslov.GetHeight(100) + 6;
                 g.DrawString("Plačnik: " + (_document.PrejemnikRow != null ? _document.PrejemnikRow["Naziv"] + ", " : "") + _document.DebtorIBAN, Font, Brushes.Black, m.Left, y);
                 y += h;
                 g.DrawString("Datum pretvorbe: " + _document.DateCreated.ToString("d.M.yyyy H:mm") + "    Vrsta izvoza: " + (_document.ExportType == 1 ? "ISO 20022" : "ZBSxml") + "    Identifikacija: " + _document.MessageIdentification, Font, Brushes.Black, m.Left, y);
@@ -94,7 +99,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
             g.DrawLine(Pens.Black, m.Left, y, m.Right, y);
             y += 2;
 
-            while (_vrstica < _rows.Count && y + 2 * h < m.Bottom)
+            while (_vrstica < _rows.Count)
             {
                 DSDocument.DocumentItemRow r = _rows[_vrstica];
                 string[] vrednosti = new string[] {
@@ -106,9 +111,16 @@ namespace SOLLAVIA.BradeVia.UI.Views
                     r["Code"].ToString(),
                     r.Partija,
                     r["Purpose"].ToString() };
+                // Long values wrap, so a row is as high as its tallest value; it goes to the next
+                // page when it and an error line do not fit.
+                float v = h;
                 for (int i = 0; i < vrednosti.Length; i++)
-                    g.DrawString(vrednosti[i], Font, Brushes.Black, new RectangleF(m.Left + x[i], y, (i + 1 < x.Length ? x[i + 1] : m.Width) - x[i] - 6, h), i == 2 ? _desno : StringFormat.GenericDefault);
-                y += h;
+                    v = Math.Max(v, g.MeasureString(vrednosti[i], Font, new SizeF(w[i], m.Height), i == 2 ? _desno : StringFormat.GenericDefault).Height + 2);
+                if (y + v + h >= m.Bottom)
+                    break;
+                for (int i = 0; i < vrednosti.Length; i++)
+                    g.DrawString(vrednosti[i], Font, Brushes.Black, new RectangleF(m.Left + x[i], y, w[i], v), i == 2 ? _desno : StringFormat.GenericDefault);
+                y += v;
                 if (r.HasErrors)
                 {
                     g.DrawString(r.RowError, Font, Brushes.Red, m.Left + x[1], y);
@@ -117,7 +129,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
                 _vrstica++;
             }
 
-            g.DrawString("Stran " + _stran, Font, Brushes.Black, m.Right - 60 * k, m.Bottom);
+            g.DrawString("Stran " + _stran, Font, Brushes.Black, m.Right - 60, m.Bottom);
             e.HasMorePages = _vrstica < _rows.Count;
         }
     }
