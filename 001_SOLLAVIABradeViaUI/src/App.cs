@@ -34,9 +34,17 @@ namespace SOLLAVIA.BradeVia.UI
             Globals.ApplicationSettings.Save();
         }
 
+        /// <summary>
+        /// Opens the maker's web page in the desktop's browser. Mono's Process.Start finds no
+        /// program for an address, so under Mono xdg-open (xdg-utils) is handed it.
+        /// </summary>
         public void wwwSollaviaSi()
         {
-            Process.Start("http://www.sollavia.si");
+            string url = "http://www.sollavia.si";
+            if (Type.GetType("Mono.Runtime") != null)
+                Process.Start("xdg-open", url);
+            else
+                Process.Start(url);
         }
     }
 }
