@@ -89,8 +89,6 @@ namespace SOLLAVIA.BradeVia.Tests.UI
         {
             Globals.Container = new UnityContainer();
             Globals.Container.RegisterType<ShellPresenter>(new ContainerControlledLifetimeManager());
-            Timer timer = new Timer();
-            timer.Tick += delegate { Application.OpenForms[Application.OpenForms.Count - 1].DialogResult = DialogResult.OK; };
             using (PrejemnikiView view = new PrejemnikiView())
             {
                 view.SetState("Banka");
@@ -103,9 +101,7 @@ namespace SOLLAVIA.BradeVia.Tests.UI
                 Vpisi(view, "dataGridViewDeliSklicev", "columnPEBanke", "123", "columnVrstaPosla", "45", "columnModel", "05", "columnSklicP1", "12343");
                 dodaj.PerformClick();
                 Vpisi(view, "dataGridViewDeliSklicev", "columnPEBanke", "201", "columnVrstaPosla", "11", "columnModel", "05", "columnSklicP1", "56782");
-                timer.Start();
-                ((Button)view.Controls.Find("buttonSave", true)[0]).PerformClick();
-                timer.Stop();
+                ConversionTests.Answering(DialogResult.OK, ((Button)view.Controls.Find("buttonSave", true)[0]).PerformClick);
             }
 
             ShellPresenter shell = new ShellPresenter();

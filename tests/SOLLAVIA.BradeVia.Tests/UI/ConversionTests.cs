@@ -55,6 +55,22 @@ namespace SOLLAVIA.BradeVia.Tests.UI
             _shell.PresentDocumentRow.ExportType = 0;
         }
 
+        /// <summary>Runs action, answering each modal box that it shows with answer.</summary>
+        internal static void Answering(DialogResult answer, Action action)
+        {
+            using (Timer timer = new Timer())
+            {
+                timer.Tick += delegate
+                {
+                    Form box = Application.OpenForms[Application.OpenForms.Count - 1];
+                    if (box.Modal)
+                        box.DialogResult = answer;
+                };
+                timer.Start();
+                action();
+            }
+        }
+
         private static DataGridView Grid(Control control)
         {
             foreach (Control child in control.Controls)
@@ -127,17 +143,8 @@ namespace SOLLAVIA.BradeVia.Tests.UI
             Import(false);
             if (saved)
                 Assert.Empty(_shell.SaveDocument());
-            Timer timer = new Timer();
-            timer.Tick += delegate
-            {
-                Form box = Application.OpenForms[Application.OpenForms.Count - 1];
-                if (box.Modal)
-                    box.DialogResult = answer;
-            };
-            timer.Start();
 
-            Assert.Equal(result, new DocumentView().checkRejectChanges());
-            timer.Stop();
+            Answering(answer, () => Assert.Equal(result, new DocumentView().checkRejectChanges()));
 
             Assert.Equal(!result, _shell.PresentDSDocument.HasChanges());
             Assert.Equal(saved || !result ? 1 : 0, _shell.PresentDSDocument.Document.Rows.Count);
@@ -149,12 +156,8 @@ namespace SOLLAVIA.BradeVia.Tests.UI
             Import(false);
             Assert.Empty(_shell.SaveDocument());
             _shell.PresentDocumentRow.Comments = _shell.PresentDocumentRow.Comments;
-            Timer timer = new Timer();
-            timer.Tick += delegate { Application.OpenForms[Application.OpenForms.Count - 1].DialogResult = DialogResult.No; };
-            timer.Start();
 
-            Assert.True(new DocumentView().checkRejectChanges());
-            timer.Stop();
+            Answering(DialogResult.No, () => Assert.True(new DocumentView().checkRejectChanges()));
         }
 
         [Fact]
@@ -176,12 +179,8 @@ namespace SOLLAVIA.BradeVia.Tests.UI
                 shell.ShowHistory();
                 StartPageHistoryView history = Globals.Container.Resolve<StartPageHistoryView>();
                 int row = Grid(history).Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem).Row == b).Index;
-                Timer timer = new Timer();
-                timer.Tick += delegate { Application.OpenForms[Application.OpenForms.Count - 1].DialogResult = DialogResult.Yes; };
-                timer.Start();
 
-                history.GetType().GetMethod("dataGridViewZgodovina_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(history, new object[] { null, new DataGridViewCellEventArgs(0, row) });
-                timer.Stop();
+                Answering(DialogResult.Yes, () => history.GetType().GetMethod("dataGridViewZgodovina_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(history, new object[] { null, new DataGridViewCellEventArgs(0, row) }));
 
                 Assert.Same(b, _shell.PresentDocumentRow);
             }

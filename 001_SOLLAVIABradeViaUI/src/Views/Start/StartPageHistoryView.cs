@@ -31,8 +31,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.Start
             set
             {
                 _presenter = value;
-                this.bindingSourceZgodovina.DataSource = new DataView(_presenter.PresentDSDocument.Document, "", "", DataViewRowState.Unchanged | DataViewRowState.ModifiedCurrent);
-                this.bindingSourceZgodovina.Sort = "DateCreated DESC";
+                this.bindingSourceZgodovina.DataSource = new DataView(_presenter.PresentDSDocument.Document, "", "DateCreated DESC", DataViewRowState.Unchanged | DataViewRowState.ModifiedCurrent);
             }
         }
 
