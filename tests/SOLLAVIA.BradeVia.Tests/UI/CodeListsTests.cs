@@ -84,29 +84,66 @@ namespace SOLLAVIA.BradeVia.Tests.UI
                 dataGridView.Rows[dataGridView.RowCount - 1].Cells[columnValue[i]].Value = columnValue[i + 1];
         }
 
-        [Fact]
-        public void PrejemnikiView_SavesEveryReferencePartOfBankAddedInOneSitting()
+        /// <summary>
+        /// Adds a bank with the view's Dodaj button and each of its parts, as "PE/VrstaPosla",
+        /// with Dodaj del sklica.
+        /// </summary>
+        private static void DodajBanko(Form view, string iban, string naziv, string bic, params string[] deli)
+        {
+            ((Button)view.Controls.Find("buttonInsert", true)[0]).PerformClick();
+            Vpisi(view, "dataGridViewGlava", "columnIBAN", iban, "columnNaziv", naziv, "columnNaslov", "Trg 1", "columnKraj", "Ljubljana", "columnDrzava", "SI", "columnBIC", bic);
+            foreach (string del in deli)
+            {
+                ((Button)view.Controls.Find("buttonInsertDeliSklicev", true)[0]).PerformClick();
+                Vpisi(view, "dataGridViewDeliSklicev", "columnPEBanke", del.Split('/')[0], "columnVrstaPosla", del.Split('/')[1], "columnModel", "05", "columnSklicP1", "12343");
+            }
+        }
+
+        /// <summary>The saved reference parts, as "bank PE/VrstaPosla".</summary>
+        private static string[] ShranjeniDeli(PrejemnikiView view)
+        {
+            ConversionTests.Answering(DialogResult.OK, ((Button)view.Controls.Find("buttonSave", true)[0]).PerformClick);
+            ShellPresenter shell = new ShellPresenter();
+            shell.InitializeCodeLists();
+            return shell.PresentDSDocument.DeliSklicev.Rows.Cast<DSDocument.DeliSklicevRow>().Select(d => ((DSDocument.PrejemnikRow)shell.PresentDSDocument.Prejemnik.Rows.Find(d.IDBanke)).Naziv + " " + d.PEBanke + "/" + d.VrstaPosla).OrderBy(s => s).ToArray();
+        }
+
+        private static PrejemnikiView Banke()
         {
             Globals.Container = new UnityContainer();
             Globals.Container.RegisterType<ShellPresenter>(new ContainerControlledLifetimeManager());
-            using (PrejemnikiView view = new PrejemnikiView())
+            PrejemnikiView view = new PrejemnikiView();
+            view.SetState("Banka");
+            view.Show();
+            return view;
+        }
+
+        [Fact]
+        public void PrejemnikiView_SavesEveryReferencePartOfBanksAddedInOneSitting()
+        {
+            using (PrejemnikiView view = Banke())
             {
-                view.SetState("Banka");
-                view.Show();
-                Button dodaj = (Button)view.Controls.Find("buttonInsertDeliSklicev", true)[0];
+                DodajBanko(view, "SI56010000000200000", "Banka A", "BANASI2X", "123/45", "201/11");
+                DodajBanko(view, "SI56020100000200077", "Banka B", "BANBSI2X", "301/45", "402/11");
 
-                ((Button)view.Controls.Find("buttonInsert", true)[0]).PerformClick();
-                Vpisi(view, "dataGridViewGlava", "columnIBAN", "SI56010000000200000", "columnNaziv", "Banka A", "columnNaslov", "Trg 1", "columnKraj", "Ljubljana", "columnDrzava", "SI", "columnBIC", "BANASI2X");
-                dodaj.PerformClick();
-                Vpisi(view, "dataGridViewDeliSklicev", "columnPEBanke", "123", "columnVrstaPosla", "45", "columnModel", "05", "columnSklicP1", "12343");
-                dodaj.PerformClick();
-                Vpisi(view, "dataGridViewDeliSklicev", "columnPEBanke", "201", "columnVrstaPosla", "11", "columnModel", "05", "columnSklicP1", "56782");
-                ConversionTests.Answering(DialogResult.OK, ((Button)view.Controls.Find("buttonSave", true)[0]).PerformClick);
+                Assert.Equal(new[] { "Banka A 123/45", "Banka A 201/11", "Banka B 301/45", "Banka B 402/11" }, ShranjeniDeli(view));
             }
+        }
 
-            ShellPresenter shell = new ShellPresenter();
-            shell.InitializeCodeLists();
-            Assert.Equal(new[] { "123/45", "201/11" }, shell.PresentDSDocument.DeliSklicev.Rows.Cast<DSDocument.DeliSklicevRow>().Select(d => d.PEBanke + "/" + d.VrstaPosla).OrderBy(s => s));
+        [Fact]
+        public void PrejemnikiView_KeepsPartBeingTypedWithItsBankWhenAnotherBankIsChosen()
+        {
+            using (PrejemnikiView view = Banke())
+            {
+                DodajBanko(view, "SI56010000000200000", "Banka A", "BANASI2X", "123/45");
+                DodajBanko(view, "SI56020100000200077", "Banka B", "BANBSI2X", "301/45", "402/11");
+                DataGridView banke = (DataGridView)view.Controls.Find("dataGridViewGlava", true)[0];
+
+                view.ActiveControl = banke;
+                banke.CurrentCell = banke[1, 0];
+
+                Assert.Equal(new[] { "Banka A 123/45", "Banka B 301/45", "Banka B 402/11" }, ShranjeniDeli(view));
+            }
         }
     }
 }

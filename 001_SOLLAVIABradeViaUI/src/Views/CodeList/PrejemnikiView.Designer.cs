@@ -78,6 +78,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             this.dataGridViewDeliSklicev.Size = new System.Drawing.Size(884, 180);
             this.dataGridViewDeliSklicev.TabIndex = 1;
             this.dataGridViewDeliSklicev.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridView_DataError);
+            this.dataGridViewDeliSklicev.Leave += new System.EventHandler(this.dataGridViewDeliSklicev_Leave);
             // 
             // labelDeliSklicev
             // 

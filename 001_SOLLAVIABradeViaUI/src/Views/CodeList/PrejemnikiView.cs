@@ -62,6 +62,10 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         private void buttonInsert_Click(object sender, EventArgs e)
         {
             // AddNew puts the new row last; column 1 of it is then focused and put into edit mode.
+            // A reference part still being typed is committed first, as committing its bank
+            // resets the parts' list.
+            dataGridViewDeliSklicev.EndEdit();
+            bindingSourceDeliSklicev.EndEdit();
             BindingSource.AddNew();
             this.dataGridViewGlava.CurrentCell = this.dataGridViewGlava[1, BindingSource.Count - 1];
             dataGridViewGlava.BeginEdit(true);
@@ -88,6 +92,18 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             bindingSourceDeliSklicev.AddNew();
             this.dataGridViewDeliSklicev.CurrentCell = this.dataGridViewDeliSklicev[0, bindingSourceDeliSklicev.Count - 1];
             dataGridViewDeliSklicev.BeginEdit(true);
+        }
+
+        /// <summary>
+        /// A reference part being typed is committed when the parts' grid is left (for another
+        /// bank, say), so that it stays with its bank. The first part is then made current, as
+        /// Mono's grid moves to the old position in the next bank's parts, which may hold fewer.
+        /// </summary>
+        private void dataGridViewDeliSklicev_Leave(object sender, EventArgs e)
+        {
+            dataGridViewDeliSklicev.EndEdit();
+            bindingSourceDeliSklicev.EndEdit();
+            bindingSourceDeliSklicev.Position = 0;
         }
 
         private void SaveData()
