@@ -373,7 +373,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
             // 
             // textBoxImeIzvozneDatoteke
             // 
-            this.textBoxImeIzvozneDatoteke.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceDocument, "ImeIzvozneDatoteke", true));
+            this.textBoxImeIzvozneDatoteke.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceDocument, "ImeIzvozneDatoteke", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.textBoxImeIzvozneDatoteke.Location = new System.Drawing.Point(600, 86);
             this.textBoxImeIzvozneDatoteke.Name = "textBoxImeIzvozneDatoteke";
             this.textBoxImeIzvozneDatoteke.ReadOnly = true;

@@ -161,6 +161,23 @@ namespace SOLLAVIA.BradeVia.Tests.UI
         }
 
         [Fact]
+        public void Closing_DoesNotAskForSavedConversionWithoutExportFile()
+        {
+            Globals.Container.RegisterType<DocumentView>(new ContainerControlledLifetimeManager());
+            using (ShellView shell = Globals.Container.Resolve<ShellView>())
+            {
+                shell.Show();
+                Import(false);
+                shell.ShowDocumentScreen();
+                Assert.Empty(_shell.SaveDocument());
+
+                Answering(DialogResult.No, shell.Close);
+
+                Assert.Equal("StateNew", shell.GetState());
+            }
+        }
+
+        [Fact]
         public void History_DoubleClickOpensClickedConversionAfterDiscardingUnsavedOne()
         {
             Globals.Container.RegisterType<DocumentView>(new ContainerControlledLifetimeManager());
