@@ -182,6 +182,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document
             // The limit is 10 MiB counted in characters: 10 * 2^20 = 10485760.
             if (content.Length > 10 * Math.Pow(2, 20))
             {
+                if (errors == null) errors = new List<string>();
                 errors.Add("Izhodna datoteka je prevelika (večja od 10MB). Če je potrebno, vhodno datoteko pripravite v več delih, ki jih potem pretvorite vsakega posebej.");
                 return errors;
             }

@@ -773,6 +773,8 @@ namespace SOLLAVIA.BradeVia.BusinessEntities.Document
 
             public bool IsPurposeNull() { return this.IsNull(this.tableDocumentItem.PurposeColumn); }
             public bool IsCodeNull() { return this.IsNull(this.tableDocumentItem.CodeColumn); }
+            public bool IsPoravnalniRacunNull() { return this.IsNull(this.tableDocumentItem.PoravnalniRacunColumn); }
+            public bool IsPartijaNull() { return this.IsNull(this.tableDocumentItem.PartijaColumn); }
 
             public DocumentRow DocumentRow
             {

@@ -123,11 +123,11 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                         }
                         psnTZBS.StandardniNalogVEvrih[docItemIndex].StevilkaRacunaNalogodajalca = debtorInfo.IBAN;
 
-                        // An empty purpose falls back to the code list name for the item's code.
-                        // If the code is not found, nameni keeps the previous item's value,
-                        // because it is declared outside the loop.
+                        // An empty purpose falls back to the code list name for the item's code,
+                        // and stays empty when the code is not found.
                         if (docItem.IsPurposeNull() || docItem.Purpose == "")
                         {
+                            nameni = "";
                             using (NameniBO nameniBO = new NameniBO())
                             {
                                 DSNameni.NameniRow nameni1 = nameniBO.GetNameniRowByCode(docItem.Code);
@@ -245,10 +245,8 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                         psnTZBS.StandardniNalogVEvrih[docItemIndex].Prioriteta = "51";
 
                         docItemIndex = docItemIndex + 1;
-                        // Milliseconds is only the 0 to 999 part of the interval, not the total.
-                        // So whole seconds are ignored and a report is only sent when that
-                        // remainder is above 500.
-                        if ((System.DateTime.Now - poslednjaProgresSprememba).Milliseconds > 500)
+                        // Progress is reported at most every 500 ms.
+                        if ((System.DateTime.Now - poslednjaProgresSprememba).TotalMilliseconds > 500)
                         {
                             poslednjaProgresSprememba = System.DateTime.Now;
                             // Progress is scaled to 0 to 10000, so 3 of 4 items reports 7500.

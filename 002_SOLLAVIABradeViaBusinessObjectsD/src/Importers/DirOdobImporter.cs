@@ -166,9 +166,9 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                     (Int16)Convert.ToInt16(aDatumValute.Substring(6, 2)));
 
                                 // This check applies when characters 5 and 6 of the debtor account
-                                // are "01". The batch field is a fixed 10-character slice, so it
-                                // is never an empty string.
-                                if (aNRacZADU.Substring(4, 2) == "01" && aPartijaObPrLizda == "")
+                                // are "01". The batch field is a fixed 10-character slice, blank
+                                // when it is not filled in.
+                                if (aNRacZADU.Substring(4, 2) == "01" && aPartijaObPrLizda.Trim() == "")
                                 {
                                     errors.Add(brojac.ToString() + ". vrstica: če je kot prejemnik naveden poravnalni račun banke, mora biti izpolnjena partija.");
                                 }
@@ -290,9 +290,8 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                 errors.Add(brojac.ToString() + ". vrstica datoteke nima pravilnega začetka.");
                             }
 
-                            // Milliseconds is only the 0 to 999 part of the interval, not the
-                            // total elapsed time. Progress is reported on a 0 to 10000 scale.
-                            if ((DateTime.Now - TimerZaProgressBar).Milliseconds > 100)
+                            // Progress is reported at most every 100 ms, on a 0 to 10000 scale.
+                            if ((DateTime.Now - TimerZaProgressBar).TotalMilliseconds > 100)
                             {
                                 TimerZaProgressBar = DateTime.Now;
                                 worker.ReportProgress((Convert.ToInt32(Convert.ToDouble(brojac) / Convert.ToDouble(nizVrstic.Length) * 10000)));

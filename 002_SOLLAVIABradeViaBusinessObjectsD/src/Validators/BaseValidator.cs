@@ -21,9 +21,9 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Validators
         {
             row.SetColumnError(column, err);
             // RowError accumulates every message on the row, separated by " | ". For example,
-            // errors "A" then "B" give "A | B". The column error keeps only the latest message for
-            // that column.
-            row.RowError += (row.RowError != "" ? " | " : "") + err;
+            // errors "A" then "B" give "A | B"; a null message adds nothing. The column error keeps
+            // only the latest message for that column.
+            row.RowError += (row.RowError != "" && err != null ? " | " : "") + err;
         }
     }
 

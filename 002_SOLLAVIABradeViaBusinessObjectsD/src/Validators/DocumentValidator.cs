@@ -44,9 +44,10 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Validators
         {
             aRow.ClearErrors();
             addError(aRow, "Creditor", aRow.PrejemnikRow == null ? "Prejemnik ni vpisan!":null);
-            if( aRow.Code == "OTHR" && aRow.Purpose.Trim() == "")
+            // A cleared cell holds null, which the typed columns cannot read.
+            if( !aRow.IsCodeNull() && aRow.Code == "OTHR" && (aRow.IsPurposeNull() || aRow.Purpose.Trim() == ""))
                 addError(aRow, "Purpose","Izpolnjen mora biti namen ali pa šifra namena.");
-            if (aRow.PoravnalniRacun.Substring(4, 2) == "01" && aRow.Partija == "0000000000")
+            if (!aRow.IsPoravnalniRacunNull() && aRow.PoravnalniRacun.Length >= 6 && aRow.PoravnalniRacun.Substring(4, 2) == "01" && (aRow.IsPartijaNull() || aRow.Partija.Trim() == "" || aRow.Partija == "0000000000"))
                 addError(aRow, "Partija", "Če je kot prejemnik naveden poravnalni račun banke, mora biti izpolnjena partija.");
             if (aRow.IsCodeNull() || aRow.Code == "")
                 addError(aRow, "Code", "Koda namena mora biti izpolnjena.");

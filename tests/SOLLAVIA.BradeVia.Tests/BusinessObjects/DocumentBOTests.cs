@@ -5,11 +5,13 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml.Linq;
+using System.Xml.Serialization;
 using SOLLAVIA.BradeVia.BusinessEntities.CodeLists;
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
 using SOLLAVIA.BradeVia.BusinessEntities.Enums;
 using SOLLAVIA.BradeVia.BusinessObjects.CodeLists;
 using SOLLAVIA.BradeVia.BusinessObjects.Document;
+using SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters.ZBSxml;
 using Xunit;
 
 namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
@@ -143,6 +145,14 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
         }
 
         [Fact]
+        public void ImportFile_ReportsBlankBatchOfBankSettlementAccount()
+        {
+            List<string> errors = Import(WriteFile(Header(), Payment(1, 100, BankaA, "001", "01", "", "Namen", "001"), Trailer(1, 100)));
+
+            Assert.Contains("2. vrstica: če je kot prejemnik naveden poravnalni račun banke, mora biti izpolnjena partija.", errors);
+        }
+
+        [Fact]
         public void ImportFile_ReportsEmptyPaymentList()
         {
             Assert.Equal(new[] { "Seznam plačil je prazen." }, Import(WriteFile(Header(), Trailer(0, 0))));
@@ -167,6 +177,26 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
         }
 
         [Fact]
+        public void ValidateData_FlagsClearedCellsOfItems()
+        {
+            Import(GoodFile());
+            _docRow.ExportType = (short)ExporterTypes.ZBSxml;
+            DSDocument.DocumentItemRow[] items = Items();
+            items[0]["Code"] = DBNull.Value;
+            items[1].PoravnalniRacun = "";
+            items[2]["Partija"] = DBNull.Value;
+            items[3].Code = "OTHR";
+            items[3]["Purpose"] = DBNull.Value;
+
+            Assert.Empty(_bo.ValidateData(_docRow));
+
+            Assert.Equal("Koda namena mora biti izpolnjena.", items[0].GetColumnError("Code"));
+            Assert.False(items[1].HasErrors);
+            Assert.Equal("Če je kot prejemnik naveden poravnalni račun banke, mora biti izpolnjena partija.", items[2].GetColumnError("Partija"));
+            Assert.Equal("Izpolnjen mora biti namen ali pa šifra namena.", items[3].GetColumnError("Purpose"));
+        }
+
+        [Fact]
         public void ExportFile_WritesZBSxml()
         {
             XDocument xml = Export(ExporterTypes.ZBSxml);
@@ -179,6 +209,32 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
             Assert.Equal("Plačilo plače", nalogi[3].Descendants(z + "NestrukturiranaReferenca").Single().Value);
             Assert.Equal(new[] { BankaA, BankaA, BankaB, Oseba }, nalogi.Select(n => n.Element(z + "StevilkaRacunaPrejemnika").Value));
             Assert.Equal(Placnik, xml.Descendants(z + "VodilniZapis").Single().Element(z + "StevilkaRacunaNalogodajalca").Value);
+        }
+
+        [Fact]
+        public void ExportFile_ZBSxmlLeavesPurposeEmptyForCodeNotInCodeList()
+        {
+            Import(GoodFile());
+            _docRow.ExportType = (short)ExporterTypes.ZBSxml;
+            Items()[3].Code = "GDDS";
+            string file = Path.Combine(_folder, "brez-namena.xml");
+
+            Assert.Null(_bo.ExportFile(ref _ds, ref _docRow, file, ExporterTypes.ZBSxml, ref _worker));
+
+            XNamespace z = "http://www.evrador-giz.si/Schemas/2006/ZBSxml/2.2";
+            Assert.Equal("", XDocument.Load(file).Descendants(z + "NestrukturiranaReferenca").Single().Value);
+        }
+
+        [Fact]
+        public void Izpisek_SerializesTurnoverItems()
+        {
+            Izpisek izpisek = new Izpisek { Promet = new[] { new PrometPostavkaPrometa { ReferencnaOznakaNalogaNalogodajalca = "REF1" } } };
+            StringWriter writer = new StringWriter();
+
+            new XmlSerializer(typeof(Izpisek)).Serialize(writer, izpisek);
+
+            XNamespace z = "http://www.evrador-giz.si/Schemas/2006/ZBSxml/2.2";
+            Assert.Equal("REF1", XDocument.Parse(writer.ToString()).Root.Element(z + "Promet").Element(z + "PostavkaPrometa").Element(z + "ReferencnaOznakaNalogaNalogodajalca").Value);
         }
 
         [Fact]

@@ -49,6 +49,7 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
         [InlineData("Model", "07", "Dovoljeni vrednosti za podatek Model sta \"00\" in \"05\".")]
         [InlineData("SklicP1", "12345", "Podatek Sklic P1 mora ustrezati kontroli po modulu 11.")]
         [InlineData("SklicP1", "12X", "V stolpcu Sklic P1 mora biti vnešena številska vrednost.")]
+        [InlineData("SklicP1", "+12340", "Podatek Sklic P1 mora ustrezati kontroli po modulu 11.")]
         [InlineData("SklicP3", "7A", "V stolpcu Sklic P3 mora biti vnešena številska vrednost.")]
         public void DeliSklicevValidator_ChecksRow(string column, string value, string error)
         {
@@ -70,6 +71,16 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
         public void KontrolkaModul11_GivesCheckDigit(string vhod, string kontrolka)
         {
             Assert.Equal(kontrolka, DeliSklicevValidator.kontrolkaModul11(vhod));
+        }
+
+        [Fact]
+        public void ValidateISO7064_TakesIBANLongerThanADecimalHolds()
+        {
+            using (PrejemnikiBO bo = new PrejemnikiBO())
+            {
+                Assert.True(bo.validateISO7064("FR1420041010050500013M02606"));
+                Assert.False(bo.validateISO7064("FR1420041010050500013M02607"));
+            }
         }
 
         [Fact]

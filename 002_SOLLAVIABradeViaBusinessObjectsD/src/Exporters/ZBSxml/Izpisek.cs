@@ -24,7 +24,8 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters.ZBSxml {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("Promet", typeof(Promet), Order=1)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("PostavkaPrometa", IsNullable=false)]
         public PrometPostavkaPrometa[] Promet {
             get {
                 return this.prometField;

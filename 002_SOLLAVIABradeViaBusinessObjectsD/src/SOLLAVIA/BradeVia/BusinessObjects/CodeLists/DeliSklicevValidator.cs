@@ -80,7 +80,8 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists
                     int len = aRow.SklicP1.Length;
                     // The last character must equal the check digit computed from all the others.
                     // When kontrolkaModul11 returns an empty string (fewer than 2 or more than 12
-                    // leading digits), the comparison fails and an error is added.
+                    // leading characters, or one that is not a digit), the comparison fails and an
+                    // error is added.
                     if (aRow.SklicP1.Substring(len - 1, 1) != kontrolkaModul11(aRow.SklicP1.Substring(0, len - 1)))
                     {
                         this.addError(aRow, "SklicP1", "Podatek Sklic P1 mora ustrezati kontroli po modulu 11.");
@@ -126,14 +127,14 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists
             {
                 foreach (char c in s)
                 {
-                    // When a character is not a digit, the loop stops there and only the sum built
-                    // so far is used.
+                    // A character that is not a digit (a sign or a blank) gives no check digit.
                     z += System.Convert.ToInt16(c.ToString()) * (13 - p);
                     p = p + 1;
                 }
             }
             catch
             {
+                return string.Empty;
             }
 
             int a = z / 11;

@@ -68,7 +68,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists {
 				// characters throws and the catch returns false.
 				mat_iban_rac = vhod.Substring(4) + vhod.Substring(0, 4);
 				// Each letter becomes two digits, A=10 up to Z=35. Other characters are appended
-				// unchanged, so a space or symbol makes the later decimal conversion fail and the
+				// unchanged, so a space or symbol makes the later digit conversion fail and the
 				// method return false.
 				foreach (char c in mat_iban_rac.ToUpper()) {
 					if (c == 'A') {
@@ -128,15 +128,13 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists {
 					}
 				}
 				
-				// The digit string can be longer than a long holds, so it is parsed as decimal. A
-				// value beyond decimal's range throws and gives false.
-				SqlDecimal t1 = Convert.ToDecimal(nat_vhod);
-                SqlDecimal t2;
-                t2 = t1 / 97;
-                t2 = System.Data.SqlTypes.SqlDecimal.Floor(t2);
-                System.Data.SqlTypes.SqlDecimal t3;
-                // Remainder of the number modulo 97. The IBAN is accepted only when it equals 1.
-                t3 = t1 - (t2 * 97);
+				// The digit string can be longer than any number type holds, so the remainder of
+				// the number modulo 97 is taken digit by digit. The IBAN is accepted only when it
+				// equals 1.
+				int t3 = 0;
+				foreach (char d in nat_vhod) {
+					t3 = (t3 * 10 + Convert.ToInt32(d.ToString())) % 97;
+				}
 				
 				if (t3 == 1) {
 					return true;
