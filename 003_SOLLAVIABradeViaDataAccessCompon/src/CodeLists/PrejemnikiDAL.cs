@@ -20,8 +20,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
         }
 
         /// <summary>
-        /// Binds the transaction to the commands the adapter and the IBAN lookup use. The BIC, bank
-        /// and ID lookups are left out.
+        /// Binds the transaction to the commands the adapter and the lookups use.
         /// </summary>
         public void SetTransaction(OleDbTransaction transaction)
         {
@@ -30,6 +29,9 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
             oleDbCommandSelectAll.Transaction = transaction;
             oleDbCommandUpdateByID.Transaction = transaction;
             oleDbCommandSelectSingleByIBAN.Transaction = transaction;
+            oleDbCommandSelectSingle.Transaction = transaction;
+            oleDbCommandSelectSingleByBIC.Transaction = transaction;
+            oleDbCommandSelectSingleBanka.Transaction = transaction;
         }
 
         /// <summary>
@@ -56,12 +58,19 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
                 // Marks the saved rows unchanged so that a repeated call sends them to the
                 // database only once.
                 DSDocument.Prejemnik.AcceptChanges();
-                DocumentDAL documentDAL = new DocumentDAL();
-                // DeliSklicev is written through a fresh DocumentDAL whose commands do not get the
-                // transaction set here.
-                documentDAL.daDeliSklicev.Update(DSDocument, DSDocument.DeliSklicev.TableName);
+                using (DocumentDAL documentDAL = new DocumentDAL())
+                {
+                    // DeliSklicev is written through a fresh DocumentDAL; with a transaction, on
+                    // this connection and in that transaction.
+                    if (transaction != null)
+                        foreach (OleDbCommand command in new OleDbCommand[] { documentDAL.daDeliSklicev.InsertCommand, documentDAL.daDeliSklicev.UpdateCommand, documentDAL.daDeliSklicev.DeleteCommand })
+                        {
+                            command.Connection = this.DBConnection;
+                            command.Transaction = transaction;
+                        }
+                    documentDAL.daDeliSklicev.Update(DSDocument, DSDocument.DeliSklicev.TableName);
+                }
                 DSDocument.DeliSklicev.AcceptChanges();
-                documentDAL.Dispose();
                 return new string[0];
             }
             catch (Exception ex)
@@ -79,9 +88,10 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
             Guid nadrejeni = new Guid();
             using (DSDocument DSDocument = new DSDocument())
             {
-                // This opens the shared connection directly and never binds the transaction
-                // argument. While another open is pending on the same connection, Open throws.
-                this.oleDbCommandSelectSingleByIBAN.Connection.Open();
+                // Inside a transaction the connection is open already, and closing it would end the
+                // transaction. A connection left open by a failed lookup is used as it is.
+                SetTransaction(transaction);
+                if (this.oleDbCommandSelectSingleByIBAN.Connection.State == ConnectionState.Closed) this.oleDbCommandSelectSingleByIBAN.Connection.Open();
                 this.oleDbCommandSelectSingleByIBAN.Parameters[0].Value = aIBAN;
 
                 using (DbDataReader dbReader = this.oleDbCommandSelectSingleByIBAN.ExecuteReader(CommandBehavior.SingleRow))
@@ -101,7 +111,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
                             nadrejeni, dbReader["PravnaFizicnaOseba"].ToString());
                     }
                 }
-                this.oleDbCommandSelectSingleByIBAN.Connection.Close();
+                if (transaction == null) this.oleDbCommandSelectSingleByIBAN.Connection.Close();
                 // Placeholder row for a missing entry, so that Rows[0] below never fails on an
                 // empty table.
                 if (DSDocument.Prejemnik.Rows.Count == 0)
@@ -119,7 +129,8 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
             Guid nadrejeni = new Guid();
             using (DSDocument DSDocument = new DSDocument())
             {
-                this.oleDbCommandSelectSingle.Connection.Open();
+                SetTransaction(transaction);
+                if (this.oleDbCommandSelectSingle.Connection.State == ConnectionState.Closed) this.oleDbCommandSelectSingle.Connection.Open();
                 this.oleDbCommandSelectSingle.Parameters[0].Value = aID;
 
                 using (DbDataReader dbReader = this.oleDbCommandSelectSingle.ExecuteReader(CommandBehavior.SingleRow))
@@ -136,7 +147,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
                             nadrejeni, dbReader["PravnaFizicnaOseba"].ToString());
                     }
                 }
-                this.oleDbCommandSelectSingle.Connection.Close();
+                if (transaction == null) this.oleDbCommandSelectSingle.Connection.Close();
                 if (DSDocument.Prejemnik.Rows.Count == 0)
                     DSDocument.Prejemnik.AddPrejemnikRow(Guid.Empty, null, null, null, null, null, null, null, null, Guid.Empty, null);
                 return (DSDocument.Prejemnik.Rows[0]) as DSDocument.PrejemnikRow;
@@ -151,7 +162,8 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
             Guid id = new Guid();
             using (DSDocument DSDocument = new DSDocument())
             {
-                this.oleDbCommandSelectSingleByBIC.Connection.Open();
+                SetTransaction(transaction);
+                if (this.oleDbCommandSelectSingleByBIC.Connection.State == ConnectionState.Closed) this.oleDbCommandSelectSingleByBIC.Connection.Open();
                 this.oleDbCommandSelectSingleByBIC.Parameters[0].Value = aBIC;
 
                 using (DbDataReader dbReader = this.oleDbCommandSelectSingleByBIC.ExecuteReader(CommandBehavior.SingleRow))
@@ -161,7 +173,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
                         id = (Guid)(Convert.ChangeType(dbReader["ID"], typeof(Guid)));
                     }
                 }
-                this.oleDbCommandSelectSingleByBIC.Connection.Close();
+                if (transaction == null) this.oleDbCommandSelectSingleByBIC.Connection.Close();
                 return id;
             }
         }
@@ -176,7 +188,8 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
             Guid id = new Guid();
             using (DSDocument DSDocument = new DSDocument())
             {
-                this.oleDbCommandSelectSingleBanka.Connection.Open();
+                SetTransaction(transaction);
+                if (this.oleDbCommandSelectSingleBanka.Connection.State == ConnectionState.Closed) this.oleDbCommandSelectSingleBanka.Connection.Open();
                 this.oleDbCommandSelectSingleBanka.Parameters[0].Value = aBanka;
 
                 using (DbDataReader dbReader = this.oleDbCommandSelectSingleBanka.ExecuteReader(CommandBehavior.SingleRow))
@@ -186,7 +199,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
                         id = (Guid)(Convert.ChangeType(dbReader["ID"], typeof(Guid)));
                     }
                 }
-                this.oleDbCommandSelectSingleBanka.Connection.Close();
+                if (transaction == null) this.oleDbCommandSelectSingleBanka.Connection.Close();
                 return id;
             }
         }

@@ -31,6 +31,10 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
         public void SetTransaction(OleDbTransaction transaction)
         {
             oleDbCommandSelectSingle.Transaction = transaction;
+            oleDbSelectCommand1.Transaction = transaction;
+            oleDbInsertCommand1.Transaction = transaction;
+            oleDbUpdateCommand1.Transaction = transaction;
+            oleDbDeleteCommand1.Transaction = transaction;
         }
 
         public void SelectAll(ref DSPrevajalnaNameni dsPrevajalnaNameni, OleDbTransaction transaction)
@@ -65,14 +69,17 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
         {
             string NamenSCT = "";
 
-            oleDbCommandSelectSingle.Connection.Open();
+            // Inside a transaction the connection is open already, and closing it would end the
+            // transaction. A connection left open by a failed lookup is used as it is.
+            SetTransaction(transaction);
+            if (oleDbCommandSelectSingle.Connection.State == ConnectionState.Closed) oleDbCommandSelectSingle.Connection.Open();
             // The parameter is declared as three wide characters.
             oleDbCommandSelectSingle.Parameters[0].Value = aKodaDO;
             // ExecuteScalar gives null when no row matches, so an unknown code yields the empty
             // string.
             object kodaSCTObj = oleDbCommandSelectSingle.ExecuteScalar();
             if (kodaSCTObj != null) { NamenSCT = kodaSCTObj.ToString(); }
-            oleDbCommandSelectSingle.Connection.Close();
+            if (transaction == null) oleDbCommandSelectSingle.Connection.Close();
 
             return NamenSCT;
         }

@@ -75,11 +75,14 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.Document
             List<string> result = new List<string>();
             try
             {
-                // Only the Update commands get the transaction here. The adapters' Insert and
-                // Delete commands keep whatever Transaction they had before.
+                // The adapters' Update, Insert and Delete commands all get the transaction.
                 SetTransaction(transaction);
                 daDocument.UpdateCommand.Transaction = transaction;
                 daDocumentItem.UpdateCommand.Transaction = transaction;
+                daDocument.InsertCommand.Transaction = transaction;
+                daDocument.DeleteCommand.Transaction = transaction;
+                daDocumentItem.InsertCommand.Transaction = transaction;
+                daDocumentItem.DeleteCommand.Transaction = transaction;
 
                 // GetChanges returns null when there are no deleted rows, so the null check must
                 // come before the row count.
@@ -256,7 +259,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.Document
             // 
             this.oleDbUpdateCommand3.CommandText = "UPDATE    Prejemnik\r\nSET              ID = ?, IBAN = ?, Naziv = ?, Naslov = ?, Kraj =" +
                 " ?, Drzava = ?, BIC = ?, Davcna = ?, BankaPlacnikPrejemnik = ?, NadrejeniID = ?" +
-                "\r\nWHERE     (ID = ?)";
+                ", PravnaFizicnaOseba = ?\r\nWHERE     (ID = ?)";
             this.oleDbUpdateCommand3.Connection = this.DBConnection;
             this.oleDbUpdateCommand3.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("ID", System.Data.OleDb.OleDbType.Guid, 1024, "ID"),
@@ -269,6 +272,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.Document
             new System.Data.OleDb.OleDbParameter("Davcna", System.Data.OleDb.OleDbType.WChar, 8, "Davcna"),
             new System.Data.OleDb.OleDbParameter("BankaPlacnikPrejemnik", System.Data.OleDb.OleDbType.WChar, 1, "BankaPlacnikPrejemnik"),
             new System.Data.OleDb.OleDbParameter("NadrejeniID", System.Data.OleDb.OleDbType.Guid, 1024, "NadrejeniID"),
+            new System.Data.OleDb.OleDbParameter("PravnaFizicnaOseba", System.Data.OleDb.OleDbType.VarWChar, 1, "PravnaFizicnaOseba"),
             new System.Data.OleDb.OleDbParameter("Original_ID", System.Data.OleDb.OleDbType.Guid, 1024, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Original, null)});
             // 
             // oleDbDeleteCommand3

@@ -1,6 +1,9 @@
+extern alias dal;
 using System;
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
 using SOLLAVIA.BradeVia.DataAccessComponents.CodeLists;
+using SOLLAVIA.BradeVia.DataAccessComponents.Document;
+using OleDbTransaction = dal::System.Data.OleDb.OleDbTransaction;
 using Xunit;
 
 namespace SOLLAVIA.BradeVia.Tests.DataAccess
@@ -66,9 +69,45 @@ namespace SOLLAVIA.BradeVia.Tests.DataAccess
                 Assert.Equal("Novo ime", dal.SelectSingle(placnik, null).Naziv);
             }
             DSDocument read = new DSDocument();
-            using (SOLLAVIA.BradeVia.DataAccessComponents.Document.DocumentDAL dal = new SOLLAVIA.BradeVia.DataAccessComponents.Document.DocumentDAL())
+            using (DocumentDAL dal = new DocumentDAL())
                 dal.FillDeliSklicev(ref read, null);
             Assert.Equal("678", read.SelectDeliSklicev(ref read, banka, "000", "00").SklicP1);
+        }
+
+        /// <summary>A PrejemnikiDAL whose connection has begun a transaction.</summary>
+        private class VTransakciji : PrejemnikiDAL
+        {
+            public readonly OleDbTransaction Transakcija;
+
+            public VTransakciji()
+            {
+                DBConnection.Open();
+                Transakcija = (OleDbTransaction)DBConnection.BeginTransaction();
+            }
+        }
+
+        [Fact]
+        public void UpdateInTransactionKeepsReferencePartsAndLookupsInIt()
+        {
+            TestDatabase.Create();
+            DSDocument ds = new DSDocument();
+            Guid banka = ds.Prejemnik.AddPrejemnikRow(Guid.NewGuid(), BankaIBAN, "Banka d.d.", "Trg 1", "Ljubljana", "SI", "BAKOSI2X", "11111111", "B", Guid.Empty, "P").ID;
+            ds.DeliSklicev.Rows.Add(banka, "000", "00", "12", "345", "");
+
+            using (VTransakciji dal = new VTransakciji())
+            {
+                Assert.Empty(dal.Update(ref ds, dal.Transakcija));
+                Assert.Equal(banka, dal.SelectSingleByIBAN(BankaIBAN, dal.Transakcija).ID);
+                dal.Transakcija.Rollback();
+            }
+
+            DSDocument read = new DSDocument();
+            using (PrejemnikiDAL dal = new PrejemnikiDAL())
+                dal.SelectAll(ref read, null);
+            using (DocumentDAL dal = new DocumentDAL())
+                dal.FillDeliSklicev(ref read, null);
+            Assert.Equal(0, read.Prejemnik.Rows.Count);
+            Assert.Equal(0, read.DeliSklicev.Rows.Count);
         }
 
         [Fact]
