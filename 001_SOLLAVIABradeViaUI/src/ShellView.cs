@@ -495,11 +495,11 @@ namespace SOLLAVIA.BradeVia.UI
             this.Move += new System.EventHandler(this.Shell_Move);
             this.SizeChanged += new System.EventHandler(this.Shell_SizeChanged);
             // Shows a balloon hint on the main menu button while the setting is 1, which is also
-            // the default.
+            // the default; once the window is shown, as only then is it in its place.
             if (Globals.ApplicationSettings.GetSetting<int>("Splosno", "OblacekGlavniMeni", 1) == 1)
             {
                 string sporocilo = "Po kliku na ta gumb se prikaže glavni meni aplikacije.";
-                this.qBalloon1.Show(new Point(this.Location.X + 20, this.Location.Y+this.qRibbonApplicationButton.Configuration.CustomPaintSize.Height + 10), sporocilo, false);
+                this.Shown += (sender, e) => this.qBalloon1.Show(new Point(this.Location.X + 20, this.Location.Y+this.qRibbonApplicationButton.Configuration.CustomPaintSize.Height + 10), sporocilo, false);
             }
         }
 

@@ -123,9 +123,9 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             poslano = Presenter.OnViewSave();
             if (poslano != null)
             {
-                // GetUpperBound(0) > 0 means two or more messages. One message gives 0, so the
-                // form closes without showing it. An empty array gives -1 and also closes.
-                if (poslano.GetUpperBound(0) > 0)
+                // GetUpperBound(0) >= 0 means one message or more. An empty array gives -1 and
+                // closes the form.
+                if (poslano.GetUpperBound(0) >= 0)
                 {
                     foreach (string str in poslano)
                     {
