@@ -25,6 +25,7 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
         internal const string BankaA = "SI56010000000200000", BankaB = "SI56010000000300007";
         internal const string Placnik = "SI56020000000123452", Oseba = "SI56020000000567809";
         private static readonly Encoding Win1250 = Encoding.GetEncoding("Windows-1250");
+        private static readonly XNamespace ZBSxmlNamespace = "http://www.evrador-giz.si/Schemas/2006/ZBSxml/2.2";
 
         private readonly string _folder;
         private readonly Guid _bankaA = Guid.NewGuid(), _bankaB = Guid.NewGuid(), _placnik = Guid.NewGuid(), _oseba = Guid.NewGuid();
@@ -200,29 +201,22 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
         public void ExportFile_WritesZBSxml()
         {
             XDocument xml = Export(ExporterTypes.ZBSxml);
-            XNamespace z = "http://www.evrador-giz.si/Schemas/2006/ZBSxml/2.2";
 
-            XElement[] nalogi = xml.Descendants(z + "StandardniNalogVEvrih").ToArray();
-            Assert.Equal(new[] { "1500", "25.5", "100.01", "999.99" }, nalogi.Select(n => n.Element(z + "ZnesekPlacila").Element(z + "Znesek").Value));
-            Assert.Equal(_docRow.SkupniZnesek, nalogi.Sum(n => (decimal)n.Element(z + "ZnesekPlacila").Element(z + "Znesek")));
-            Assert.Equal(new[] { "SI0512343-12345", "SI00999-777-7", "SI00001-1-55" }, xml.Descendants(z + "Referenca").Select(r => r.Value));
-            Assert.Equal("Plačilo plače", nalogi[3].Descendants(z + "NestrukturiranaReferenca").Single().Value);
-            Assert.Equal(new[] { BankaA, BankaA, BankaB, Oseba }, nalogi.Select(n => n.Element(z + "StevilkaRacunaPrejemnika").Value));
-            Assert.Equal(Placnik, xml.Descendants(z + "VodilniZapis").Single().Element(z + "StevilkaRacunaNalogodajalca").Value);
+            XElement[] nalogi = xml.Descendants(ZBSxmlNamespace + "StandardniNalogVEvrih").ToArray();
+            Assert.Equal(new[] { "1500", "25.5", "100.01", "999.99" }, nalogi.Select(n => n.Element(ZBSxmlNamespace + "ZnesekPlacila").Element(ZBSxmlNamespace + "Znesek").Value));
+            Assert.Equal(_docRow.SkupniZnesek, nalogi.Sum(n => (decimal)n.Element(ZBSxmlNamespace + "ZnesekPlacila").Element(ZBSxmlNamespace + "Znesek")));
+            Assert.Equal(new[] { "SI0512343-12345", "SI00999-777-7", "SI00001-1-55" }, xml.Descendants(ZBSxmlNamespace + "Referenca").Select(r => r.Value));
+            Assert.Equal("Plačilo plače", nalogi[3].Descendants(ZBSxmlNamespace + "NestrukturiranaReferenca").Single().Value);
+            Assert.Equal(new[] { BankaA, BankaA, BankaB, Oseba }, nalogi.Select(n => n.Element(ZBSxmlNamespace + "StevilkaRacunaPrejemnika").Value));
+            Assert.Equal(Placnik, xml.Descendants(ZBSxmlNamespace + "VodilniZapis").Single().Element(ZBSxmlNamespace + "StevilkaRacunaNalogodajalca").Value);
         }
 
         [Fact]
         public void ExportFile_ZBSxmlLeavesPurposeEmptyForCodeNotInCodeList()
         {
-            Import(GoodFile());
-            _docRow.ExportType = (short)ExporterTypes.ZBSxml;
-            Items()[3].Code = "GDDS";
-            string file = Path.Combine(_folder, "brez-namena.xml");
+            XDocument xml = Export(ExporterTypes.ZBSxml, () => Items()[3].Code = "GDDS");
 
-            Assert.Null(_bo.ExportFile(ref _ds, ref _docRow, file, ExporterTypes.ZBSxml, ref _worker));
-
-            XNamespace z = "http://www.evrador-giz.si/Schemas/2006/ZBSxml/2.2";
-            Assert.Equal("", XDocument.Load(file).Descendants(z + "NestrukturiranaReferenca").Single().Value);
+            Assert.Equal("", xml.Descendants(ZBSxmlNamespace + "NestrukturiranaReferenca").Single().Value);
         }
 
         [Fact]
@@ -233,8 +227,7 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
 
             new XmlSerializer(typeof(Izpisek)).Serialize(writer, izpisek);
 
-            XNamespace z = "http://www.evrador-giz.si/Schemas/2006/ZBSxml/2.2";
-            Assert.Equal("REF1", XDocument.Parse(writer.ToString()).Root.Element(z + "Promet").Element(z + "PostavkaPrometa").Element(z + "ReferencnaOznakaNalogaNalogodajalca").Value);
+            Assert.Equal("REF1", XDocument.Parse(writer.ToString()).Root.Element(ZBSxmlNamespace + "Promet").Element(ZBSxmlNamespace + "PostavkaPrometa").Element(ZBSxmlNamespace + "ReferencnaOznakaNalogaNalogodajalca").Value);
         }
 
         [Fact]
@@ -284,9 +277,12 @@ namespace SOLLAVIA.BradeVia.Tests.BusinessObjects
             Assert.True(_docRow.IsNull("ImeIzvozneDatoteke"));
         }
 
-        private XDocument Export(ExporterTypes type)
+        /// <summary>Imports the good file, applies the change, if any, and exports it.</summary>
+        private XDocument Export(ExporterTypes type, Action change = null)
         {
             Assert.Empty(Import(GoodFile()));
+            if (change != null)
+                change();
             _docRow.ExportType = (short)type;
             string file = Path.Combine(_folder, type + ".xml");
 
