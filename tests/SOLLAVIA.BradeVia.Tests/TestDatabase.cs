@@ -15,7 +15,7 @@ namespace SOLLAVIA.BradeVia.Tests
     /// </summary>
     public static class TestDatabase
     {
-        private const string Schema = "003_SOLLAVIABradeViaDataAccessCompon/src/Database/NPIDOkonvSEPA.sql";
+        private const string Schema = "SOLLAVIA.BradeVia.DataAccessComponents/Database/NPIDOkonvSEPA.sql";
 
         /// <summary>
         /// Makes the database in a new temp folder, points AccessDBDAL.ConnectionString at it and
