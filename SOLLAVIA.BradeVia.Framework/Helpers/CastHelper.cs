@@ -13,33 +13,33 @@ namespace SOLLAVIA.BradeVia.Framework.Helpers
         /// <summary>
         /// Parses the value with the type's TryParse, throws if something goes wrong
         /// </summary>
-        public static T SaveParse<T>(string value)
+        public static T SafeParse<T>(string value)
         {
-            T defaultValue = default(T);
+            T result = default(T);
             Type type = typeof(T);
 
             // Find parse
-            MethodInfo pMI = type.GetMethod("TryParse", new Type[] { typeof(string), typeof(T).MakeByRefType() });
+            MethodInfo tryParse = type.GetMethod("TryParse", new Type[] { typeof(string), typeof(T).MakeByRefType() });
             // Types without a static TryParse(string, out T), such as string, fail here before any
             // parsing.
-            if (pMI == null)
+            if (tryParse == null)
                 throw new InvalidOperationException(String.Format(CultureInfo.InvariantCulture,
                     "Type doesnt implement TryParse(string, ref {0}).", type));
 
             // Call parse
-            object[] dParam = new object[] { value, defaultValue };
-            // TryParse's second argument is out, so the parsed value comes back in dParam[1], not
-            // through the return.
-            bool bRes = (bool)pMI.Invoke(type, BindingFlags.InvokeMethod, null, dParam, CultureInfo.InvariantCulture);
+            object[] parameters = new object[] { value, result };
+            // TryParse's second argument is out, so the parsed value comes back in parameters[1],
+            // not through the return.
+            bool parsed = (bool)tryParse.Invoke(type, BindingFlags.InvokeMethod, null, parameters, CultureInfo.InvariantCulture);
 
             // Parse result
-            if (bRes)
-                defaultValue = (T)dParam[1];
+            if (parsed)
+                result = (T)parameters[1];
             else
                 throw new ArgumentException(String.Format(CultureInfo.InvariantCulture,
                     "Parsing type '{0}' form '{1}' failed.", type, value));
 
-            return defaultValue;
+            return result;
         }
 
         /// <summary>
@@ -53,8 +53,8 @@ namespace SOLLAVIA.BradeVia.Framework.Helpers
 
             // Calls the virtual ToString through reflection; the culture argument does not reach
             // ToString() without parameters.
-            MethodInfo pMI = typeof(object).GetMethod("ToString", Type.EmptyTypes);
-            return pMI.Invoke(value, BindingFlags.InvokeMethod, null, null,
+            MethodInfo toString = typeof(object).GetMethod("ToString", Type.EmptyTypes);
+            return toString.Invoke(value, BindingFlags.InvokeMethod, null, null,
                 CultureInfo.InvariantCulture) as string;
         }
 
@@ -74,31 +74,31 @@ namespace SOLLAVIA.BradeVia.Framework.Helpers
         public static Dictionary<int, string> DictionaryFromEnum(System.Type enumType)
         {
             Array enumValueArray = Enum.GetValues(enumType);
-            var myDic = new Dictionary<int, string>(enumValueArray.Length);
+            var dictionary = new Dictionary<int, string>(enumValueArray.Length);
 
             for (int i = 0; i < enumValueArray.Length; i++)
             {
                 // Get Enumerator value
-                object val = enumValueArray.GetValue(i);
+                object value = enumValueArray.GetValue(i);
 
                 // Set in dictionary
-                myDic.Add((int)val, val.ToString());
+                dictionary.Add((int)value, value.ToString());
             }
 
-            return myDic;
+            return dictionary;
         }
 
         /// <summary>
         /// Linear search by name comparing with ==, so the match is case-sensitive; returns -1 when
         /// no entry matches.
         /// </summary>
-        public static int FindMyValue(Dictionary<int, string> myDic, string val)
+        public static int FindKey(Dictionary<int, string> dictionary, string value)
         {
-            foreach (int myKey in myDic.Keys)
+            foreach (int key in dictionary.Keys)
             {
-                if (myDic[myKey] == val)
+                if (dictionary[key] == value)
                 {
-                    return myKey;
+                    return key;
                 }
             }
             //else return a default value like -1

@@ -113,7 +113,7 @@ namespace SOLLAVIA.BradeVia.UI.Common.Settings
             {
                 if (svalue != null)
                 {
-                    value = Framework.Helpers.CastHelper.SaveParse<T>(svalue);
+                    value = Framework.Helpers.CastHelper.SafeParse<T>(svalue);
                 }
             }
             return value;
