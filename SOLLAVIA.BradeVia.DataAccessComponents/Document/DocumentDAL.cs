@@ -134,7 +134,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.Document
             foreach (DSDocument.DocumentRow dokument in dsDocument.Document.Rows)
             {
                 // Rows whose DatumIzvoza holds 1899-12-30 are reset to DateTime.MinValue, as the
-                // original comment describes (documents without an export date).
+                // comment above says (documents without an export date).
                 if (dokument.DatumIzvoza == new DateTime(1899, 12, 30))
                 {
                     dokument.DatumIzvoza = new DateTime();
