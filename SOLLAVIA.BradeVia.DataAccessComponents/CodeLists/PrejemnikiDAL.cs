@@ -37,10 +37,10 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
         /// <summary>
         /// Fills the dataset's Prejemnik table through the "Table" to "Prejemnik" mapping.
         /// </summary>
-        public void SelectAll(ref DSDocument DSDocument, OleDbTransaction transaction)
+        public void SelectAll(ref DSDocument dsDocument, OleDbTransaction transaction)
         {
             SetTransaction(transaction);
-            this.daPrejemnik.Fill(DSDocument);
+            this.daPrejemnik.Fill(dsDocument);
         }
 
         /// <summary>
@@ -48,16 +48,16 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
         /// Returns an empty array on success, or the exception's message and stack trace split into
         /// lines. Errors are never rethrown.
         /// </summary>
-        public string[] Update(ref DSDocument DSDocument, OleDbTransaction transaction)
+        public string[] Update(ref DSDocument dsDocument, OleDbTransaction transaction)
         {
             try
             {
                 SetTransaction(transaction);
                 this.daPrejemnik.UpdateCommand.Transaction = transaction;
-                this.daPrejemnik.Update(DSDocument.Prejemnik);
+                this.daPrejemnik.Update(dsDocument.Prejemnik);
                 // Marks the saved rows unchanged so that a repeated call sends them to the
                 // database only once.
-                DSDocument.Prejemnik.AcceptChanges();
+                dsDocument.Prejemnik.AcceptChanges();
                 using (DocumentDAL documentDAL = new DocumentDAL())
                 {
                     // DeliSklicev is written through a fresh DocumentDAL; with a transaction, on
@@ -68,9 +68,9 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
                             command.Connection = this.DBConnection;
                             command.Transaction = transaction;
                         }
-                    documentDAL.daDeliSklicev.Update(DSDocument, DSDocument.DeliSklicev.TableName);
+                    documentDAL.daDeliSklicev.Update(dsDocument, dsDocument.DeliSklicev.TableName);
                 }
-                DSDocument.DeliSklicev.AcceptChanges();
+                dsDocument.DeliSklicev.AcceptChanges();
                 return new string[0];
             }
             catch (Exception ex)
@@ -86,7 +86,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
         public DSDocument.PrejemnikRow SelectSingleByIBAN(string aIBAN, OleDbTransaction transaction)
         {
             Guid nadrejeni = new Guid();
-            using (DSDocument DSDocument = new DSDocument())
+            using (DSDocument dsDocument = new DSDocument())
             {
                 // Inside a transaction the connection is open already, and closing it would end the
                 // transaction. A connection left open by a failed lookup is used as it is.
@@ -105,7 +105,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
                         else
                             nadrejeni = (Guid)(Convert.ChangeType(dbReader["NadrejeniID"], typeof(Guid)));
 
-                        DSDocument.Prejemnik.AddPrejemnikRow((Guid)(Convert.ChangeType(dbReader["ID"], typeof(Guid))),
+                        dsDocument.Prejemnik.AddPrejemnikRow((Guid)(Convert.ChangeType(dbReader["ID"], typeof(Guid))),
                             dbReader["IBAN"].ToString(), dbReader["Naziv"].ToString(), dbReader["Naslov"].ToString(), dbReader["Kraj"].ToString(),
                             dbReader["Drzava"].ToString(), dbReader["BIC"].ToString(), dbReader["Davcna"].ToString(), dbReader["BankaPlacnikPrejemnik"].ToString(),
                             nadrejeni, dbReader["PravnaFizicnaOseba"].ToString());
@@ -114,9 +114,9 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
                 if (transaction == null) this.oleDbCommandSelectSingleByIBAN.Connection.Close();
                 // Placeholder row for a missing entry, so that Rows[0] below never fails on an
                 // empty table.
-                if (DSDocument.Prejemnik.Rows.Count == 0)
-                    DSDocument.Prejemnik.AddPrejemnikRow(Guid.Empty, null, null, null, null, null, null, null, null, Guid.Empty, null);
-                return (DSDocument.Prejemnik.Rows[0]) as DSDocument.PrejemnikRow;
+                if (dsDocument.Prejemnik.Rows.Count == 0)
+                    dsDocument.Prejemnik.AddPrejemnikRow(Guid.Empty, null, null, null, null, null, null, null, null, Guid.Empty, null);
+                return (dsDocument.Prejemnik.Rows[0]) as DSDocument.PrejemnikRow;
             }
         }
 
@@ -127,7 +127,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
         public DSDocument.PrejemnikRow SelectSingle(Guid aID, OleDbTransaction transaction)
         {
             Guid nadrejeni = new Guid();
-            using (DSDocument DSDocument = new DSDocument())
+            using (DSDocument dsDocument = new DSDocument())
             {
                 SetTransaction(transaction);
                 if (this.oleDbCommandSelectSingle.Connection.State == ConnectionState.Closed) this.oleDbCommandSelectSingle.Connection.Open();
@@ -141,16 +141,16 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
                             nadrejeni = Guid.Empty;
                         else
                             nadrejeni = (Guid)(Convert.ChangeType(dbReader["NadrejeniID"], typeof(Guid)));
-                        DSDocument.Prejemnik.AddPrejemnikRow((Guid)(Convert.ChangeType(dbReader["ID"], typeof(Guid))),
+                        dsDocument.Prejemnik.AddPrejemnikRow((Guid)(Convert.ChangeType(dbReader["ID"], typeof(Guid))),
                             dbReader["IBAN"].ToString(), dbReader["Naziv"].ToString(), dbReader["Naslov"].ToString(), dbReader["Kraj"].ToString(),
                             dbReader["Drzava"].ToString(), dbReader["BIC"].ToString(), dbReader["Davcna"].ToString(), dbReader["BankaPlacnikPrejemnik"].ToString(),
                             nadrejeni, dbReader["PravnaFizicnaOseba"].ToString());
                     }
                 }
                 if (transaction == null) this.oleDbCommandSelectSingle.Connection.Close();
-                if (DSDocument.Prejemnik.Rows.Count == 0)
-                    DSDocument.Prejemnik.AddPrejemnikRow(Guid.Empty, null, null, null, null, null, null, null, null, Guid.Empty, null);
-                return (DSDocument.Prejemnik.Rows[0]) as DSDocument.PrejemnikRow;
+                if (dsDocument.Prejemnik.Rows.Count == 0)
+                    dsDocument.Prejemnik.AddPrejemnikRow(Guid.Empty, null, null, null, null, null, null, null, null, Guid.Empty, null);
+                return (dsDocument.Prejemnik.Rows[0]) as DSDocument.PrejemnikRow;
             }
         }
 
@@ -160,7 +160,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
         public Guid SelectSingleByBIC(string aBIC, OleDbTransaction transaction)
         {
             Guid id = new Guid();
-            using (DSDocument DSDocument = new DSDocument())
+            using (DSDocument dsDocument = new DSDocument())
             {
                 SetTransaction(transaction);
                 if (this.oleDbCommandSelectSingleByBIC.Connection.State == ConnectionState.Closed) this.oleDbCommandSelectSingleByBIC.Connection.Open();
@@ -186,7 +186,7 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.CodeLists
         public Guid SelectSingleBanka(string aBanka, OleDbTransaction transaction)
         {
             Guid id = new Guid();
-            using (DSDocument DSDocument = new DSDocument())
+            using (DSDocument dsDocument = new DSDocument())
             {
                 SetTransaction(transaction);
                 if (this.oleDbCommandSelectSingleBanka.Connection.State == ConnectionState.Closed) this.oleDbCommandSelectSingleBanka.Connection.Open();
