@@ -535,10 +535,10 @@ namespace SOLLAVIA.BradeVia.UI
             this.SuspendLayout();
             this.SetTheme(Globals.ApplicationSettings.GetSetting("Splosno", "BarvnaShema", "LunaBlue"));
 
-            QCompositeItem DodajIme = new QCompositeItem();
+            QCompositeItem menuItemSave = new QCompositeItem();
             // The first item of the main menu's custom window is enabled only when a document is
             // open. The cast assumes that item is a QCompositeItem.
-            DodajIme = (QCompositeItem)this.qRibbonApplicationButton.CustomChildWindow.Items[0];
+            menuItemSave = (QCompositeItem)this.qRibbonApplicationButton.CustomChildWindow.Items[0];
 
             this._state = state;
             switch (state)
@@ -548,7 +548,7 @@ namespace SOLLAVIA.BradeVia.UI
                         qRibbon.ActivateTabPage(qRibbonPageDocument);
                         qRibbon.Visible = true;
                         qRibbonPanelVsebina.Enabled = false;
-                        DodajIme.UserHasRightToExecute=false;
+                        menuItemSave.UserHasRightToExecute=false;
                         checkBoxNapake.Enabled = false;
                         checkBoxNiNapak.Enabled = false;
                         qRibbonPanelIzpis.Enabled = false;                     
@@ -563,7 +563,7 @@ namespace SOLLAVIA.BradeVia.UI
                         qRibbon.ActivateTabPage(qRibbonPageDocument);
                         qRibbon.Visible = true;
                         qRibbonPanelVsebina.Enabled = true;
-                        DodajIme.UserHasRightToExecute = true;
+                        menuItemSave.UserHasRightToExecute = true;
                         checkBoxNapake.Enabled = true;
                         checkBoxNiNapak.Enabled = true;
                         qRibbonPanelIzpis.Enabled = true;
@@ -585,7 +585,7 @@ namespace SOLLAVIA.BradeVia.UI
                     {
 					    this._documentView.SetState("StateReport");
                         qRibbonPanelVsebina.Enabled = true;
-                        DodajIme.UserHasRightToExecute = true;
+                        menuItemSave.UserHasRightToExecute = true;
                         checkBoxNapake.Enabled = true;
                         checkBoxNiNapak.Enabled = true;
                         qRibbonPanelIzpis.Enabled = true;
@@ -596,9 +596,9 @@ namespace SOLLAVIA.BradeVia.UI
                     }
                 case "StateHistory":
                     {
-						StartPageHistoryView _startPageView = Globals.Container.Resolve<StartPageHistoryView>();
+						StartPageHistoryView startPageView = Globals.Container.Resolve<StartPageHistoryView>();
                         qRibbonPanelVsebina.Enabled = false;
-                        DodajIme.UserHasRightToExecute = false;
+                        menuItemSave.UserHasRightToExecute = false;
                         checkBoxNapake.Enabled = false;
                         checkBoxNiNapak.Enabled = false;
                         qRibbonPanelIzpis.Enabled = false;                     
@@ -761,20 +761,20 @@ namespace SOLLAVIA.BradeVia.UI
         /// </summary>
         private void GetFormLocation()
         {
-            FormStartPosition value = Globals.ApplicationSettings.GetSetting<FormStartPosition>("Shell", "StartPosition", FormStartPosition.CenterScreen);
-            int x1 = Globals.ApplicationSettings.GetSetting<int>("Shell", "PositionX", -1);
-            int y1 = Globals.ApplicationSettings.GetSetting<int>("Shell", "PositionY", -1);
-            FormWindowState formWindow = Globals.ApplicationSettings.GetSetting<FormWindowState>("Shell", "WindowState", FormWindowState.Normal);
-            int width1 = Globals.ApplicationSettings.GetSetting<int>("Shell", "Width", 960);
-            int height1 = Globals.ApplicationSettings.GetSetting<int>("Shell", "Height", 650);
-            this.StartPosition = value;
+            FormStartPosition startPosition = Globals.ApplicationSettings.GetSetting<FormStartPosition>("Shell", "StartPosition", FormStartPosition.CenterScreen);
+            int x = Globals.ApplicationSettings.GetSetting<int>("Shell", "PositionX", -1);
+            int y = Globals.ApplicationSettings.GetSetting<int>("Shell", "PositionY", -1);
+            FormWindowState windowState = Globals.ApplicationSettings.GetSetting<FormWindowState>("Shell", "WindowState", FormWindowState.Normal);
+            int width = Globals.ApplicationSettings.GetSetting<int>("Shell", "Width", 960);
+            int height = Globals.ApplicationSettings.GetSetting<int>("Shell", "Height", 650);
+            this.StartPosition = startPosition;
             if (this.StartPosition == FormStartPosition.Manual)
             {
-                this.Location = new Point(x1, y1);
+                this.Location = new Point(x, y);
             }
-            this.WindowState = formWindow == FormWindowState.Minimized ? FormWindowState.Normal : formWindow;
-            this.Width = width1;
-            this.Height = height1;
+            this.WindowState = windowState == FormWindowState.Minimized ? FormWindowState.Normal : windowState;
+            this.Width = width;
+            this.Height = height;
         }
 
         /// <summary>
@@ -842,15 +842,15 @@ namespace SOLLAVIA.BradeVia.UI
             // Pending edits in the grid are finished before saving, so the last edited cell is
             // included. Only the first error is shown.
             this.ZakljuciVnos();
-            List<string> napakeShani = Presenter.SaveDocument();
-            if (napakeShani.Count > 0)
-                MessageBox.Show(napakeShani[0], "Pri shranjevanju podatkov je prišlo do napake!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            List<string> napakeShrani = Presenter.SaveDocument();
+            if (napakeShrani.Count > 0)
+                MessageBox.Show(napakeShrani[0], "Pri shranjevanju podatkov je prišlo do napake!", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void qCompositeButtonExport_ItemActivated(object sender, QCompositeEventArgs e)
         {
             List<string> napakeIzvoz = new List<string>();
-            String strok="";
+            String fileName="";
             Boolean napaka = false;
             // Export proceeds only when the document row and all of its item rows are free of
             // errors. Errors from validation and from the progress form are collected into one
@@ -876,8 +876,8 @@ namespace SOLLAVIA.BradeVia.UI
                         dialog.ValidateNames = true;
                         if (dialog.ShowDialog() == DialogResult.OK)
 					    {
-                            strok = dialog.FileName;
-                            using (IzvozNapredek formIzvozNapredek = new IzvozNapredek(strok))
+                            fileName = dialog.FileName;
+                            using (IzvozNapredek formIzvozNapredek = new IzvozNapredek(fileName))
                             {
                                 formIzvozNapredek.ShowDialog();
                                 if (formIzvozNapredek.err != null)
@@ -1033,18 +1033,18 @@ namespace SOLLAVIA.BradeVia.UI
         /// </summary>
         private void qCompositeButtonPovecava_ItemActivated(object sender, QCompositeEventArgs e)
         {
-            PrintPreviewControl p1 = this._documentView.ReportView.printPreviewControl1;
-            if (p1.Zoom == 1.0)
-                p1.Zoom = 1.25;
-            else if (p1.Zoom == 1.25)
-                p1.Zoom = 1.50;
-            else if (p1.Zoom == 1.50)
-                p1.Zoom = 0.5;
-            else if (p1.Zoom == 0.5)
-                p1.Zoom = 0.75;
-            else if (p1.Zoom == 0.75)
-                p1.Zoom = 1.0;
-            this.qCompositeButtonPovecava.Title =Convert.ToString(p1.Zoom*100) + "%";
+            PrintPreviewControl preview = this._documentView.ReportView.printPreviewControl1;
+            if (preview.Zoom == 1.0)
+                preview.Zoom = 1.25;
+            else if (preview.Zoom == 1.25)
+                preview.Zoom = 1.50;
+            else if (preview.Zoom == 1.50)
+                preview.Zoom = 0.5;
+            else if (preview.Zoom == 0.5)
+                preview.Zoom = 0.75;
+            else if (preview.Zoom == 0.75)
+                preview.Zoom = 1.0;
+            this.qCompositeButtonPovecava.Title =Convert.ToString(preview.Zoom*100) + "%";
         }
 
         /// <summary>

@@ -100,7 +100,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
         }
         #endregion
 
-        public void humzladSelectedIndexChanged()
+        public void RefreshProperties()
         {
             // Reapplying the layout also hides the input arrows and labels again.
             PresentProperties();
