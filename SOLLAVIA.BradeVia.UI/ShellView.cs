@@ -514,7 +514,7 @@ namespace SOLLAVIA.BradeVia.UI
             set
             {
                 _presenter = value;
-                _presenter.View = (IShellView)this;
+                _presenter.View = this;
             }
         }
 

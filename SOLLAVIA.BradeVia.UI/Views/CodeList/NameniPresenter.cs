@@ -21,9 +21,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
         public string[] OnViewSave()
         {
-            string[] errors = this.SaveData();
-
-            return errors;
+            return this.SaveData();
         }
 
         public DSNameni Data

@@ -19,9 +19,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         public DSNameni GetData()
         {
             // The data set comes from the current row's table, so a current row is required.
-            DSNameni dsDocument = (DSNameni)((DataRowView)this.bindingSource.Current).DataView.Table.DataSet;
-
-            return dsDocument;
+            return (DSNameni)((DataRowView)this.bindingSource.Current).DataView.Table.DataSet;
         }
 
         #endregion

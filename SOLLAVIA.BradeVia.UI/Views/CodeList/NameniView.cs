@@ -52,7 +52,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
             set
             {
                 _presenter = value;
-                _presenter.View = (INameniView)this;
+                _presenter.View = this;
             }
         }
 
@@ -67,7 +67,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         /// </summary>
         public void PresentData(DSNameni data)
         {
-            DataView dvNameni = new DataView(data.Nameni as DataTable);
+            DataView dvNameni = new DataView(data.Nameni);
             bindingSource.DataSource = dvNameni;
             nameniDataGridView.DataSource = bindingSource;
         }

@@ -25,9 +25,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
         public string[] OnViewSave()
         {
-            string[] errors = SaveData();
-
-            return errors;
+            return SaveData();
         }
 
         public DSDocument Data

@@ -47,9 +47,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         {
             // The data set is reached through the current row, so a current row must exist when
             // this is called.
-            DSDocument dsDocument = (DSDocument)((DataRowView)this.BindingSource.Current).DataView.Table.DataSet;
-
-            return dsDocument;
+            return (DSDocument)((DataRowView)this.BindingSource.Current).DataView.Table.DataSet;
         }
 
         #endregion

@@ -22,8 +22,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
 
         public string[] OnViewSave()
         {
-            string[] errors = SaveData();
-            return errors;
+            return SaveData();
         }
 
         public DSPrevajalnaNameni Data

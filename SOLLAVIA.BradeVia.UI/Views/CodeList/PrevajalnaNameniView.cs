@@ -46,9 +46,7 @@ namespace SOLLAVIA.BradeVia.UI.Views.CodeList
         public DSPrevajalnaNameni GetData()
         {
             // The data set is taken from the current row, so it fails if no row is current.
-            DSPrevajalnaNameni dsDocument = (DSPrevajalnaNameni)((DataRowView)this.BindingSource.Current).DataView.Table.DataSet;
-
-            return dsDocument;
+            return (DSPrevajalnaNameni)((DataRowView)this.BindingSource.Current).DataView.Table.DataSet;
         }
 
         #endregion
