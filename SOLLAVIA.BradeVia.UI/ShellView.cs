@@ -919,14 +919,14 @@ namespace SOLLAVIA.BradeVia.UI
         private void qCompositeButtonUvozEVRADOR_ItemActivated(object sender, QCompositeEventArgs e)
         {
             // Each conversion button first asks the document view whether unsaved changes may be
-            // discarded. The export type is set only when the dialog left a document row: 0 for
-            // the ZBSxml button, 1 for the ISO20022 button.
+            // discarded. The export type is set only when the dialog left a document row: ZBSxml
+            // for the ZBSxml button, ISO20022 for the ISO20022 button.
             if ((this.Presenter.View as ShellView).DocumentView.checkRejectChanges())
             {
                 this.Presenter.OnShowCreateNew();
                 if (this.Presenter.PresentDocumentRow != null)
                 {
-                    this.Presenter.PresentDocumentRow.ExportType = 0;
+                    this.Presenter.PresentDocumentRow.ExportType = (short)ExporterTypes.ZBSxml;
                     this.Presenter.View.ShowDocumentScreen();
                 }
             }
@@ -939,7 +939,7 @@ namespace SOLLAVIA.BradeVia.UI
                 this.Presenter.OnShowCreateNew();
                 if (this.Presenter.PresentDocumentRow != null)
                 {
-                    this.Presenter.PresentDocumentRow.ExportType = 1;
+                    this.Presenter.PresentDocumentRow.ExportType = (short)ExporterTypes.ISO20022;
                     this.Presenter.View.ShowDocumentScreen();
                 }
             }

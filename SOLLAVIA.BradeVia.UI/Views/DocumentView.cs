@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Unity;
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
+using SOLLAVIA.BradeVia.BusinessEntities.Enums;
 using SOLLAVIA.BradeVia.UI.Common;
 
 namespace SOLLAVIA.BradeVia.UI.Views
@@ -76,7 +77,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
             // The header shows the row as it is now, also after its changes were rejected.
             bindingSourceDocument.ResetCurrentItem();
             bindingSourcePostavke.DataSource = ((DataRowView)bindingSourceDocument.Current).CreateChildView("Document_DocumentItem");
-            textBoxVrstaIzvoza.Text = document.ExportType == 1 ? "ISO 20022" : "ZBSxml";
+            textBoxVrstaIzvoza.Text = document.ExportType == (short)ExporterTypes.ISO20022 ? "ISO 20022" : "ZBSxml";
             listBoxNapakeUvoza.Items.Clear();
             if (Presenter.Napake != null)
                 listBoxNapakeUvoza.Items.AddRange(Presenter.Napake.ToArray());

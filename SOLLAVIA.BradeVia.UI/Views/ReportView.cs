@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
+using SOLLAVIA.BradeVia.BusinessEntities.Enums;
 
 namespace SOLLAVIA.BradeVia.UI.Views
 {
@@ -81,7 +82,7 @@ namespace SOLLAVIA.BradeVia.UI.Views
                 y += _fontNaslov.GetHeight(100) + 6;
                 g.DrawString("Plačnik: " + (_document.PrejemnikRow != null ? _document.PrejemnikRow["Naziv"] + ", " : "") + _document.DebtorIBAN, Font, Brushes.Black, m.Left, y);
                 y += h;
-                g.DrawString("Datum pretvorbe: " + _document.DateCreated.ToString("d.M.yyyy H:mm") + "    Vrsta izvoza: " + (_document.ExportType == 1 ? "ISO 20022" : "ZBSxml") + "    Identifikacija: " + _document.MessageIdentification, Font, Brushes.Black, m.Left, y);
+                g.DrawString("Datum pretvorbe: " + _document.DateCreated.ToString("d.M.yyyy H:mm") + "    Vrsta izvoza: " + (_document.ExportType == (short)ExporterTypes.ISO20022 ? "ISO 20022" : "ZBSxml") + "    Identifikacija: " + _document.MessageIdentification, Font, Brushes.Black, m.Left, y);
                 y += h;
                 g.DrawString("Število vrstic: " + _document.SteviloVrstic + "    Skupni znesek: " + _document.SkupniZnesek.ToString("N2") + " EUR    Prikazanih vrstic: " + _rows.Count, Font, Brushes.Black, m.Left, y);
                 y += h;
