@@ -26,7 +26,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
         /// </summary>
         public override List<string> Import(string contentToImport, ref DSDocument document, ref DSDocument.DocumentRow docRow, ref BackgroundWorker worker)
         {
-            int brojac = 0;
+            int stevilkaVrstice = 0;
             List<string> errors = new List<string>();
 
             String aDatumObdelave = null;
@@ -43,10 +43,10 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
 
             nizVrstic = contentToImport.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
             // Counts the lines left after the "##", header and trailer records are taken off.
-            int ukupanOK10000brVrstica = nizVrstic.Length;
+            int steviloVrsticPlacil = nizVrstic.Length;
 
             DateTime TimerZaProgressBar = DateTime.Now;
-            DSPrevajalnaNameni aPreizkus = new DSPrevajalnaNameni();
+            DSPrevajalnaNameni prevajalnaNameni = new DSPrevajalnaNameni();
 
             // Unsaved changes from an earlier import are discarded before new rows are added, and
             // the document row is the one this import creates.
@@ -58,10 +58,10 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                 {
                     // The purpose-code translation list is loaded once here and used for every
                     // payment line.
-                    prevajalnaBO.GetPrevajalnaNameni(ref aPreizkus);
+                    prevajalnaBO.GetPrevajalnaNameni(ref prevajalnaNameni);
                     using (NameniBO nameniBO = new NameniBO())
                     {
-                        DocumentValidator aPlacilnaVrstica = new DocumentValidator(); ;
+                        DocumentValidator documentValidator = new DocumentValidator(); ;
 
                         foreach (string aLine in nizVrstic)
                         {
@@ -74,7 +74,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                 return errors;
                             }
 
-                            brojac++;
+                            stevilkaVrstice++;
 
                             // Only a full-length line has a record type, so shorter or longer
                             // lines leave aAZ null and are handled by the next check.
@@ -84,18 +84,18 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                             {
                                 // An empty last entry, left when the file ends with a newline, is
                                 // not treated as a length error.
-                                if (!(brojac.Equals(nizVrstic.GetUpperBound(0) + 1) && aLine.Length == 0))
+                                if (!(stevilkaVrstice.Equals(nizVrstic.GetUpperBound(0) + 1) && aLine.Length == 0))
                                 {
-                                    errors.Add("Dolžina " + brojac.ToString() + ". vrstice v datoteki ni pravilna.");
+                                    errors.Add("Dolžina " + stevilkaVrstice.ToString() + ". vrstice v datoteki ni pravilna.");
                                 }
                             }
                             else if (aAZ.Equals("##"))
                             {
-                                ukupanOK10000brVrstica--;
+                                steviloVrsticPlacil--;
                             }
                             else if (aAZ.Equals("90"))
                             {
-                                ukupanOK10000brVrstica--;
+                                steviloVrsticPlacil--;
                                 string aIdentifikatorPosiljatelja = aLine.Substring(2, 8);
                                 string aVrstaSporocila = aLine.Substring(10, 2);
                                 string aModelSporocila = aLine.Substring(12, 2);
@@ -112,7 +112,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                 // Positions 42 to 193 of the header must be blank; 41 + 152 = 193.
                                 if (aLine.Substring(41, 152).Trim().Length != 0)
                                 {
-                                    errors.Add(brojac.ToString() + ". vrstica datoteke bi morala biti prazna od 42. znaka naprej.");
+                                    errors.Add(stevilkaVrstice.ToString() + ". vrstica datoteke bi morala biti prazna od 42. znaka naprej.");
                                 }
                             }
                             else if (aAZ.Equals("03"))
@@ -144,18 +144,18 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                 // "000".
                                 if (aSifraPrevajalneNamena.Equals("000") && aNamenUpSURsif.Trim() == "")
                                 {
-                                    errors.Add(brojac.ToString() + ". vrstica: izpolnjen mora biti namen ali pa šifra namena.");
+                                    errors.Add(stevilkaVrstice.ToString() + ". vrstica: izpolnjen mora biti namen ali pa šifra namena.");
                                 }
                                 string aNRacZADU = "SI56" + aLine.Substring(129, 15);
                                 string aModelSklica = aLine.Substring(144, 3);
                                 string aSklicNaRAISu = aLine.Substring(147, 2);
-                                string aPartijaObPrLizda = aLine.Substring(149, 10);
+                                string aPartija = aLine.Substring(149, 10);
                                 string aZnakBremDubi = aLine.Substring(164, 2);
                                 string aOstaliPrevodiMed = aLine.Substring(166, 2);
                                 // Positions 169 to 193 must be blank; 168 + 25 = 193.
                                 if (aLine.Substring(168, 25).Trim().Length != 0)
                                 {
-                                    errors.Add(brojac.ToString() + ". vrstica datoteke bi morala biti prazna od 169. znaka naprej.");
+                                    errors.Add(stevilkaVrstice.ToString() + ". vrstica datoteke bi morala biti prazna od 169. znaka naprej.");
                                 }
 
                                 // The value date is yyyyMMdd, so 20240315 becomes 15 March 2024;
@@ -168,9 +168,9 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                 // This check applies when characters 5 and 6 of the debtor account
                                 // are "01". The batch field is a fixed 10-character slice, blank
                                 // when it is not filled in.
-                                if (aNRacZADU.Substring(4, 2) == "01" && aPartijaObPrLizda.Trim() == "")
+                                if (aNRacZADU.Substring(4, 2) == "01" && aPartija.Trim() == "")
                                 {
-                                    errors.Add(brojac.ToString() + ". vrstica: če je kot prejemnik naveden poravnalni račun banke, mora biti izpolnjena partija.");
+                                    errors.Add(stevilkaVrstice.ToString() + ". vrstica: če je kot prejemnik naveden poravnalni račun banke, mora biti izpolnjena partija.");
                                 }
 
                                 // The transaction ID joins the header fields, for example type 01,
@@ -179,23 +179,23 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                 string aZID = "20" + aVrstaSporocila + "-" + aModelSporocila +
                                     "-" + aModelProtokolaIN + "/" + aPrioritetaIN + "/" +
                                     aZaporednaStPredPlSkupine;
-                                string aSifraPrevajalneNamenaNearly;
+                                string aNamenSCT;
                                 try
                                 {
                                     // A code missing from the translation list makes the lookup
                                     // throw, and the purpose code then becomes an empty string.
-                                    aSifraPrevajalneNamenaNearly = aPreizkus.getBySifraBO(aSifraPrevajalneNamena).NamenSCT;
+                                    aNamenSCT = prevajalnaNameni.getBySifraBO(aSifraPrevajalneNamena).NamenSCT;
                                 }
                                 catch (Exception)
                                 {
-                                    aSifraPrevajalneNamenaNearly = "";
+                                    aNamenSCT = "";
                                 }
 
                                 // The document row is created only when the sequence number is 1,
                                 // so later lines are added to the document that line opened.
                                 if (Convert.ToInt32(aZaporednaStPredPlSkupine) == 1)
                                 {
-                                    DSDocument.PrejemnikRow prvi = document.GetPrejemnikRowByIBAN(aNRacIF);
+                                    DSDocument.PrejemnikRow placnik = document.GetPrejemnikRowByIBAN(aNRacIF);
                                     DateTime aObdelava = new DateTime(
                                     (Int16)Convert.ToInt16(aDatumObdelave.Substring(0, 4)),
                                     (Int16)Convert.ToInt16(aDatumObdelave.Substring(4, 2)),
@@ -219,7 +219,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                             System.DateTime.Now.Minute,
                                             System.DateTime.Now.Second),
                                         "Pretvorba direktnih odobritev v SEPA",
-                                        prvi.ID != Guid.Empty ? prvi : document.Prejemnik.NewPrejemnikRow(),
+                                        placnik.ID != Guid.Empty ? placnik : document.Prejemnik.NewPrejemnikRow(),
                                         aIdentifikatorPosiljatelja + aVrstaSporocila + aModelSporocila + aModelProtokolaIN + aVrstaPlacilaIN + aPrioritetaIN,
                                         aNRacIF,
                                         0,
@@ -229,7 +229,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                 }
 
                                 //sedaj pa DocumentItem
-                                DSDocument.PrejemnikRow placilnik = document.GetPrejemnikRowByIBAN(aNRacZADU);
+                                DSDocument.PrejemnikRow prejemnik = document.GetPrejemnikRowByIBAN(aNRacZADU);
 
                                 // The amount field is in cents, so 000000000012345 becomes 123.45
                                 // EUR.
@@ -242,13 +242,13 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                     aNRacIF,
                                     aIFPrejemnika,
                                     aNamenUpSURsif,
-                                    aSifraPrevajalneNamenaNearly,
+                                    aNamenSCT,
                                     aNRacZADU,
-                                    placilnik.ID != Guid.Empty ? placilnik : document.Prejemnik.NewPrejemnikRow(),
+                                    prejemnik.ID != Guid.Empty ? prejemnik : document.Prejemnik.NewPrejemnikRow(),
                                     aZID,
                                     aModelSklica,
                                     aSklicNaRAISu,
-                                    aPartijaObPrLizda
+                                    aPartija
                                     );
                                 // The same check on the blank tail also marks the item row, so the
                                 // error shows on that row as well as in the returned list.
@@ -259,7 +259,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                             }
                             else if (aAZ.Equals("99"))
                             {
-                                ukupanOK10000brVrstica--;
+                                steviloVrsticPlacil--;
                                 //zaključek
                                 string aIdentifikatorPosiljatelja = aLine.Substring(2, 8);
                                 string aVrstaSporocila = aLine.Substring(10, 2);
@@ -270,11 +270,11 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                 string aStPlacilnihVrstic = aLine.Substring(20, 6);
                                 string aSkupniZnesek = aLine.Substring(35, 15);
                                 string aVzajemnaVrednostStIdKodNasl = aLine.Substring(50, 3);
-                                string aOstali3dev = aLine.Substring(53, 140);
+                                string aOstali = aLine.Substring(53, 140);
 
-                                if (aOstali3dev.Trim().Length != 0)
+                                if (aOstali.Trim().Length != 0)
                                 {
-                                    errors.Add(brojac.ToString() + ". vrstica datoteke bi morala biti prazna od 54. znaka naprej.");
+                                    errors.Add(stevilkaVrstice.ToString() + ". vrstica datoteke bi morala biti prazna od 54. znaka naprej.");
                                 }
 
                                 //sedaj pa assignmenti
@@ -287,14 +287,14 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                             }
                             else
                             {
-                                errors.Add(brojac.ToString() + ". vrstica datoteke nima pravilnega začetka.");
+                                errors.Add(stevilkaVrstice.ToString() + ". vrstica datoteke nima pravilnega začetka.");
                             }
 
                             // Progress is reported at most every 100 ms, on a 0 to 10000 scale.
                             if ((DateTime.Now - TimerZaProgressBar).TotalMilliseconds > 100)
                             {
                                 TimerZaProgressBar = DateTime.Now;
-                                worker.ReportProgress((Convert.ToInt32(Convert.ToDouble(brojac) / Convert.ToDouble(nizVrstic.Length) * 10000)));
+                                worker.ReportProgress((Convert.ToInt32(Convert.ToDouble(stevilkaVrstice) / Convert.ToDouble(nizVrstic.Length) * 10000)));
                             }
                         }
 
@@ -305,7 +305,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                         }
                         else
                         {
-                            aPlacilnaVrstica.Validate(ref docRow);
+                            documentValidator.Validate(ref docRow);
                         }
                         return errors;
                     }
