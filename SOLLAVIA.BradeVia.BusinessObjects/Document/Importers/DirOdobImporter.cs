@@ -35,10 +35,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
 
             int StevecVrstic = 0;
 
-            SOLLAVIA.BradeVia.BusinessEntities.Enums.ExporterTypes exporterType = SOLLAVIA.BradeVia.BusinessEntities.Enums.ExporterTypes.ZBSxml;
-            // The document is always created with ExporterTypes.None; the assignment above has no
-            // effect.
-            exporterType = ExporterTypes.None;
+            ExporterTypes exporterType = ExporterTypes.None;
 
 
             nizVrstic = contentToImport.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
@@ -61,7 +58,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                     prevajalnaBO.GetPrevajalnaNameni(ref prevajalnaNameni);
                     using (NameniBO nameniBO = new NameniBO())
                     {
-                        DocumentValidator documentValidator = new DocumentValidator(); ;
+                        DocumentValidator documentValidator = new DocumentValidator();
 
                         foreach (string aLine in nizVrstic)
                         {
@@ -161,9 +158,9 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                 // The value date is yyyyMMdd, so 20240315 becomes 15 March 2024;
                                 // invalid digits or a date that does not exist throw here.
                                 DateTime datumValute = new DateTime(
-                                    (Int16)Convert.ToInt16(aDatumValute.Substring(0, 4)),
-                                    (Int16)Convert.ToInt16(aDatumValute.Substring(4, 2)),
-                                    (Int16)Convert.ToInt16(aDatumValute.Substring(6, 2)));
+                                    Convert.ToInt16(aDatumValute.Substring(0, 4)),
+                                    Convert.ToInt16(aDatumValute.Substring(4, 2)),
+                                    Convert.ToInt16(aDatumValute.Substring(6, 2)));
 
                                 // This check applies when characters 5 and 6 of the debtor account
                                 // are "01". The batch field is a fixed 10-character slice, blank
@@ -197,12 +194,12 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
                                 {
                                     DSDocument.PrejemnikRow placnik = document.GetPrejemnikRowByIBAN(aNRacIF);
                                     DateTime aObdelava = new DateTime(
-                                    (Int16)Convert.ToInt16(aDatumObdelave.Substring(0, 4)),
-                                    (Int16)Convert.ToInt16(aDatumObdelave.Substring(4, 2)),
-                                    (Int16)Convert.ToInt16(aDatumObdelave.Substring(6, 2)),
-                                    (Int16)Convert.ToInt16(aUraObdelave.Substring(0, 2)),
-                                    (Int16)Convert.ToInt16(aUraObdelave.Substring(2, 2)),
-                                    (Int16)Convert.ToInt16(aUraObdelave.Substring(4, 2)));
+                                    Convert.ToInt16(aDatumObdelave.Substring(0, 4)),
+                                    Convert.ToInt16(aDatumObdelave.Substring(4, 2)),
+                                    Convert.ToInt16(aDatumObdelave.Substring(6, 2)),
+                                    Convert.ToInt16(aUraObdelave.Substring(0, 2)),
+                                    Convert.ToInt16(aUraObdelave.Substring(2, 2)),
+                                    Convert.ToInt16(aUraObdelave.Substring(4, 2)));
 
                                     // The creation time is cut to whole seconds; exporter type,
                                     // line count and total are left as placeholders until the
