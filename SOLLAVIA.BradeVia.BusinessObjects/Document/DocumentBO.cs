@@ -125,13 +125,13 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document
             // Rows that are deleted or detached are not checked and give an empty list.
             if (data != null && data.RowState != DataRowState.Deleted && data.RowState != DataRowState.Detached)
             {
-                // Export types 0 and 1 use the same validator; any other value is reported and
+                // ZBSxml and ISO 20022 use the same validator; any other value is reported and
                 // then checked with the base validator.
-                if (data.ExportType == 0)
+                if (data.ExportType == (short)ExporterTypes.ZBSxml)
                 {
                     validator = new DocumentValidator();
                 }
-                else if (data.ExportType == 1)
+                else if (data.ExportType == (short)ExporterTypes.ISO20022)
                 {
                     validator = new DocumentValidator();
                 }

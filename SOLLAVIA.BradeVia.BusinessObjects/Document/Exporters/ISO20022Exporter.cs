@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using System.IO;
 using System.ComponentModel;
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
+using SOLLAVIA.BradeVia.BusinessEntities.Enums;
 using SOLLAVIA.BradeVia.BusinessObjects.CodeLists;
 using SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters.ISO20022;
 using SOLLAVIA.BradeVia.Framework;
@@ -159,17 +160,16 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                             // appears on several items is looked up once per item.
                             DSDocument.PrejemnikRow creditorRow = prejemnikiBO.GetPrejemnikRow(docItemRow.Creditor);
                             DSDocument.PrejemnikRow creditorOwnerRow;
-                            if (creditorRow.BankaPlacnikPrejemnik != Convert.ToString(Convert.ToChar(66)))
+                            if (creditorRow.BankaPlacnikPrejemnik != Convert.ToString((char)PrejemnikTypes.Banka))
                             {
-                                // For creditors not in the special category tested here, the agent
-                                // BIC comes from the creditor's parent row, found through
-                                // NadrejeniID.
+                                // For creditors that are not banks, the agent BIC comes from the
+                                // creditor's parent row, found through NadrejeniID.
                                 creditorOwnerRow = prejemnikiBO.GetPrejemnikRow(creditorRow.NadrejeniID);
                             }
                             else
                             {
-                                // In this category the creditor row itself carries the BIC, so it
-                                // serves as its own agent row.
+                                // A bank creditor's row itself carries the BIC, so it serves as its
+                                // own agent row.
                                 creditorOwnerRow = creditorRow;
                             }
                             // The control sum adds every item's amount, whatever its currency. For

@@ -2,6 +2,7 @@ using System;
 
 using SOLLAVIA.BradeVia.BusinessEntities.Document;
 using SOLLAVIA.BradeVia.BusinessEntities;
+using SOLLAVIA.BradeVia.BusinessEntities.Enums;
 using System.Data;
 using SOLLAVIA.BradeVia.BusinessObjects.CodeLists;
 
@@ -68,11 +69,11 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Validators
                     addError(aRow, "Kraj", "Kraj mora biti vpisan.");
                 }
 
-                // A missing tax number is an error only for the type code built from char 76;
-                // other types may leave it empty.
+                // A missing tax number is an error only for Lokalni rows; other types may leave
+                // it empty.
                 if (aRow.IsDavcnaNull() || aRow.Davcna == "")
                 {
-                    if (aRow.BankaPlacnikPrejemnik == System.Convert.ToString(System.Convert.ToChar(76)))
+                    if (aRow.BankaPlacnikPrejemnik == System.Convert.ToString((char)PrejemnikTypes.Lokalni))
                     {
                         addError(aRow, "Davcna", "Davčna številka mora biti vpisana.");
                     }
@@ -92,9 +93,8 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Validators
                     }
                 }
 
-                // Rows of the type built from char 66 must have a BIC whose fifth and sixth
-                // characters are SI.
-                if (aRow.BankaPlacnikPrejemnik == System.Convert.ToString(System.Convert.ToChar(66)))
+                // Banka rows must have a BIC whose fifth and sixth characters are SI.
+                if (aRow.BankaPlacnikPrejemnik == System.Convert.ToString((char)PrejemnikTypes.Banka))
                 {
                     if (aRow.IsBICNull() || aRow.BIC == "")
                     {
@@ -108,7 +108,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Validators
 
                 // For every other type a parent bank must be chosen, and it must match the bank
                 // code taken from IBAN characters 5 and 6.
-                if (aRow.BankaPlacnikPrejemnik != System.Convert.ToString(System.Convert.ToChar(66)))
+                if (aRow.BankaPlacnikPrejemnik != System.Convert.ToString((char)PrejemnikTypes.Banka))
                 {
                     if (aRow.IsNadrejeniIDNull())
                     {
