@@ -31,7 +31,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
 
             ActiveOrHistoricCurrencyAndAmount anAmount;
             decimal ctrlSum = 0;
-            string sklic1 = "";
+            string sklic = "";
 
             long i = 0;
 
@@ -325,14 +325,14 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                             {
                                 // sestaviSklic returns a warning string, or null when the
                                 // reference was built. The reference itself comes back through
-                                // sklic1. Partija is passed with its leading zeros stripped.
-                                string vracanoOpozorilo = documentBO.sestaviSklic(ref aDoc, creditorRow.ID, docItemRow.Enota, docItemRow.VrstaPosla, docItemRow.Partija.TrimStart("0".ToCharArray()), ref sklic1);
+                                // sklic. Partija is passed with its leading zeros stripped.
+                                string vracanoOpozorilo = documentBO.sestaviSklic(ref aDoc, creditorRow.ID, docItemRow.Enota, docItemRow.VrstaPosla, docItemRow.Partija.TrimStart("0".ToCharArray()), ref sklic);
                                 // A reference is used only when there is no warning and the
                                 // reference is non-empty. Otherwise a reference is assembled
                                 // locally below.
-                                if ((vracanoOpozorilo == null) && (sklic1.Length > 0))
+                                if ((vracanoOpozorilo == null) && (sklic.Length > 0))
                                 {
-                                    xmlDoc.CstmrCdtTrfInitn.PmtInf[parentCounter].CdtTrfTxInf[itemInParentCounter].RmtInf.Strd[0].CdtrRefInf.Ref = sklic1;
+                                    xmlDoc.CstmrCdtTrfInitn.PmtInf[parentCounter].CdtTrfTxInf[itemInParentCounter].RmtInf.Strd[0].CdtrRefInf.Ref = sklic;
                                 }
                                 else
                                 {

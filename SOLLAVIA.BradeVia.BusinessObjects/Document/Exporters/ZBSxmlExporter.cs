@@ -40,17 +40,17 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
             IdentifikacijaOsebeTypeFizicnaOseba ioTZBSPrejFizicnaOseba = new IdentifikacijaOsebeTypeFizicnaOseba();
             DrugaIdentifikacija diTZBSPrej;
 
-            string sAddress = string.Empty;
-            string sklic = "";
-            string nameni = "";
-            long gibanjeItemam = 0;
-            DateTime poslednjaProgresSprememba = System.DateTime.Now;
+            string sklic = string.Empty;
+            string vracanoOpozorilo = "";
+            string namen = "";
+            long processedItems = 0;
+            DateTime lastProgressReport = System.DateTime.Now;
 
             xmlContent = string.Empty;
 
             try
             {
-                using (DocumentBO bo = new DocumentBO())
+                using (DocumentBO documentBO = new DocumentBO())
                 using (PrejemnikiBO prejemnikBO = new PrejemnikiBO())
                 {
                     DSDocument.DocumentItemRow[] rowsDocItems = docRow.GetChildRows("Document_DocumentItem") as DSDocument.DocumentItemRow[];
@@ -103,7 +103,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                             // stays empty.
                             return productionErrors;
                         }
-                        gibanjeItemam++;
+                        processedItems++;
 
                         // Creditor
                         var creditorInfo = prejemnikBO.GetPrejemnikRow(docItem.Creditor);
@@ -127,19 +127,19 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                         // and stays empty when the code is not found.
                         if (docItem.IsPurposeNull() || docItem.Purpose == "")
                         {
-                            nameni = "";
+                            namen = "";
                             using (NameniBO nameniBO = new NameniBO())
                             {
-                                DSNameni.NameniRow nameni1 = nameniBO.GetNameniRowByCode(docItem.Code);
-                                if (nameni1 != null)
+                                DSNameni.NameniRow nameniRow = nameniBO.GetNameniRowByCode(docItem.Code);
+                                if (nameniRow != null)
                                 {
-                                    nameni = nameni1.Ime;
+                                    namen = nameniRow.Ime;
                                 }
                             }
                         }
                         else
                         {
-                            nameni = docItem.Purpose;
+                            namen = docItem.Purpose;
                         }
                         // For creditors marked "B", a structured reference is used. All other
                         // creditors get the purpose as free text.
@@ -147,21 +147,21 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                         {
                             PodatkiONakaziluStrukturiranaReferenca obTZBSXML = new PodatkiONakaziluStrukturiranaReferenca();
 
-                            sklic = bo.sestaviSklic(ref aDoc, creditorInfo.ID, docItem.Enota, docItem.VrstaPosla, docItem.Partija.TrimStart("0".ToCharArray()), ref sAddress);  // ustvari sklic posameznega item..
+                            vracanoOpozorilo = documentBO.sestaviSklic(ref aDoc, creditorInfo.ID, docItem.Enota, docItem.VrstaPosla, docItem.Partija.TrimStart("0".ToCharArray()), ref sklic);  // ustvari sklic posameznega item..
 
-                            // A null sklic with a non-empty address means the reference was built.
+                            // No warning and a non-empty sklic mean the reference was built.
                             // Otherwise any returned message is recorded and a fallback "SI00"
                             // reference is assembled from Enota, VrstaPosla and Partija with
                             // leading zeros removed.
-                            if (sklic == null && sAddress.Length > 0)
+                            if (vracanoOpozorilo == null && sklic.Length > 0)
                             {
-                                obTZBSXML.Referenca = sAddress;
+                                obTZBSXML.Referenca = sklic;
                             }
                             else
                             {
-                                if (sklic != null)
+                                if (vracanoOpozorilo != null)
                                 {
-                                    productionErrors.Add(sklic);
+                                    productionErrors.Add(vracanoOpozorilo);
                                 }
 
                                 obTZBSXML.Referenca = "SI00" + docItem.Enota + "-";
@@ -179,8 +179,8 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                             }
                             // The purpose text is cut to 34 characters for the structured
                             // reference.
-                            if (nameni.Length > 34) obTZBSXML.DodatenOpisNamena = nameni.Substring(0, 34);
-                            else obTZBSXML.DodatenOpisNamena = nameni;
+                            if (namen.Length > 34) obTZBSXML.DodatenOpisNamena = namen.Substring(0, 34);
+                            else obTZBSXML.DodatenOpisNamena = namen;
 
                             psnTZBS.StandardniNalogVEvrih[docItemIndex].PodatkiONakazilu = new PodatkiONakazilu();
                             psnTZBS.StandardniNalogVEvrih[docItemIndex].PodatkiONakazilu.Item = obTZBSXML;
@@ -188,7 +188,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                         else
                         {
                             psnTZBS.StandardniNalogVEvrih[docItemIndex].PodatkiONakazilu = new PodatkiONakazilu();
-                            psnTZBS.StandardniNalogVEvrih[docItemIndex].PodatkiONakazilu.Item = nameni;
+                            psnTZBS.StandardniNalogVEvrih[docItemIndex].PodatkiONakazilu.Item = namen;
                         }
                         psnTZBS.StandardniNalogVEvrih[docItemIndex].KodaEksterna = docItem.Code;
                         psnTZBS.StandardniNalogVEvrih[docItemIndex].IdentifikacijaNalogodajalca = ioTZBSNal;
@@ -246,11 +246,11 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
 
                         docItemIndex = docItemIndex + 1;
                         // Progress is reported at most every 500 ms.
-                        if ((System.DateTime.Now - poslednjaProgresSprememba).TotalMilliseconds > 500)
+                        if ((System.DateTime.Now - lastProgressReport).TotalMilliseconds > 500)
                         {
-                            poslednjaProgresSprememba = System.DateTime.Now;
+                            lastProgressReport = System.DateTime.Now;
                             // Progress is scaled to 0 to 10000, so 3 of 4 items reports 7500.
-                            worker.ReportProgress(Convert.ToInt32(Convert.ToDouble(gibanjeItemam) / Convert.ToDouble(rowsDocItems.Length) * 10000));
+                            worker.ReportProgress(Convert.ToInt32(Convert.ToDouble(processedItems) / Convert.ToDouble(rowsDocItems.Length) * 10000));
                         }
 
                         // Stops after a sixth error so a bad document does not produce one message
