@@ -55,10 +55,10 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                 {
                     DSDocument.DocumentItemRow[] rowsDocItems = docRow.GetChildRows("Document_DocumentItem") as DSDocument.DocumentItemRow[];
 
-                    // STEP 0: Get Debtor Information
+                    // Debtor
                     var debtorInfo = prejemnikBO.GetPrejemnikRow(docRow.Debtor);
                     prejemnikBO.GetPrejemnikRow(debtorInfo.NadrejeniID);
-                    // STEP 1: Get Key Headers... 
+                    // Header record
                     pkTZBS.VodilniZapis = new VodilniZapis();
 
                     pkTZBS.VodilniZapis.StevilkaRacunaNalogodajalca = debtorInfo.IBAN;
@@ -261,7 +261,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Exporters
                         }
                     }
 
-                    // Final Package..
+                    // Package
                     if (psnTZBS.StandardniNalogVEvrih.Length > 0) pkTZBS.Item = psnTZBS;
 
                     DocumentType objXmlStructure = new DocumentType();

@@ -22,8 +22,8 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Validators
                 addError(aDocRow, "DebtorIBAN", "Pri plačniku mora biti vpisana davčna številka.");
 
             
-            // Each item is validated as it is summed and counted, so its errors feed the check at
-            // line 89.
+            // Each item is validated as it is summed and counted, so its errors feed the
+            // document-level flag set in ValidateRow.
             foreach (System.Data.DataRow row in aDocRow.GetChildRows("Document_DocumentItem"))
             {
                 DocItem item = (DocItem)row;
