@@ -116,7 +116,6 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists
         public static string kontrolkaModul11(string aVhod)
         {
             string s = string.Empty;
-            string vrni = null;
             int p = 0;
 
             int z = 0;
@@ -144,9 +143,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists
             b = 11 - (z - b);
             if (b == 10 || b == 11) { b = 0; }
 
-            vrni = System.Convert.ToString(b);
-
-            return vrni;
+            return System.Convert.ToString(b);
         }
 
     }

@@ -67,10 +67,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists
 
         public string[] SaveNameni(ref DSNameni dsNameni)
         {
-            string[] errors = new string[0];
-            // The empty array set above is always replaced by what Update returns.
-            errors = NameniDAL.Update(ref dsNameni);
-            return errors;
+            return NameniDAL.Update(ref dsNameni);
         }
 
         /// <summary>

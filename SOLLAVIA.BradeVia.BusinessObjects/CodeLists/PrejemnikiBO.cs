@@ -37,9 +37,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists {
         }
         
         public string[] SavePrejemniki(ref DSDocument DSDocument) {
-            string[] errors = new string[0];
-            errors = this.PrejemnikiDAL.Update(ref DSDocument, null);
-            return errors;
+            return this.PrejemnikiDAL.Update(ref DSDocument, null);
         }
 
         public DSDocument.PrejemnikRow GetPrejemnikRow(Guid aID) {

@@ -49,9 +49,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists
         /// </summary>
         public string[] SavePrevajalnaNameni(ref DSPrevajalnaNameni dsPrevajalna)
         {
-            string[] errors = PrevajalnaNameniDAL.Update(ref dsPrevajalna, null);
-
-            return errors;
+            return PrevajalnaNameniDAL.Update(ref dsPrevajalna, null);
         }
 
         public string GetSinglePrevajalnaNameni(string aKoda)

@@ -212,9 +212,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document
 
         public List<string> SaveDocument(ref DSDocument dsDocument)
         {
-            List<string> errors = new List<string>();
-            errors = DocumentDAL.Update(ref dsDocument, null);
-            return errors;
+            return DocumentDAL.Update(ref dsDocument, null);
         }
 
         public void DeleteDocument(Guid aID)
