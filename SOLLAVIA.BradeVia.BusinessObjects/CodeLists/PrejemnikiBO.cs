@@ -32,12 +32,12 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists {
             }
         }
 
-        public void GetPrejemniki(ref DSDocument DSDocument) {
-            this.PrejemnikiDAL.SelectAll(ref DSDocument, null);
+        public void GetPrejemniki(ref DSDocument dsDocument) {
+            this.PrejemnikiDAL.SelectAll(ref dsDocument, null);
         }
         
-        public string[] SavePrejemniki(ref DSDocument DSDocument) {
-            return this.PrejemnikiDAL.Update(ref DSDocument, null);
+        public string[] SavePrejemniki(ref DSDocument dsDocument) {
+            return this.PrejemnikiDAL.Update(ref dsDocument, null);
         }
 
         public DSDocument.PrejemnikRow GetPrejemnikRow(Guid aID) {
@@ -129,12 +129,12 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.CodeLists {
 				// The digit string can be longer than any number type holds, so the remainder of
 				// the number modulo 97 is taken digit by digit. The IBAN is accepted only when it
 				// equals 1.
-				int t3 = 0;
+				int ostanek = 0;
 				foreach (char d in nat_vhod) {
-					t3 = (t3 * 10 + Convert.ToInt32(d.ToString())) % 97;
+					ostanek = (ostanek * 10 + Convert.ToInt32(d.ToString())) % 97;
 				}
 				
-				if (t3 == 1) {
+				if (ostanek == 1) {
 					return true;
 				} else {
 					return false;

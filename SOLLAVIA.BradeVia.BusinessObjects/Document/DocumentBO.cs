@@ -148,12 +148,12 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document
             return errors;
         }
 
-        public List<string> ExportFile(ref DSDocument aDoc, ref DSDocument.DocumentRow _data, string file, ExporterTypes exporterType, ref BackgroundWorker worker)
+        public List<string> ExportFile(ref DSDocument aDoc, ref DSDocument.DocumentRow docRow, string file, ExporterTypes exporterType, ref BackgroundWorker worker)
         {
             List<string> errors = new List<string>();
             IExporter exporter = null;
 
-            errors = ValidateData(_data);
+            errors = ValidateData(docRow);
             if (errors.Count > 0)
             {
                 return errors;
@@ -172,7 +172,7 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document
             string content = string.Empty;
             // With an exporter type that has no case above, exporter stays null and this call
             // throws.
-            errors = exporter.Export(ref aDoc, ref _data, out content, ref worker);
+            errors = exporter.Export(ref aDoc, ref docRow, out content, ref worker);
             // A cancelled export leaves the content incomplete: nothing is written.
             if (errors != null && errors.Count > 0 || worker.CancellationPending)
             {
@@ -192,14 +192,14 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document
 
             // The export time and file name are set only after the file is written, then saved
             // through a new data access object.
-            _data.DatumIzvoza = new DateTime(
+            docRow.DatumIzvoza = new DateTime(
                 DateTime.Today.Year,
                 DateTime.Today.Month,
                 DateTime.Today.Day,
                 DateTime.Now.Hour,
                 DateTime.Now.Minute,
                 DateTime.Now.Second);
-            _data.ImeIzvozneDatoteke = file;
+            docRow.ImeIzvozneDatoteke = file;
 
             using (SOLLAVIA.BradeVia.DataAccessComponents.Document.DocumentDAL documentDAL = new SOLLAVIA.BradeVia.DataAccessComponents.Document.DocumentDAL())
             {
