@@ -16,10 +16,10 @@ namespace SOLLAVIA.BradeVia.BusinessObjects.Document.Importers
         /// <summary>
         /// Basic import function.
         /// </summary>
-        /// <param name="contentToImport">What?</param>
-        /// <param name="document">To where?</param>
-        /// <param name="row">...and the nest where?</param>
-        /// <param name="worker">And do not forget to report the progress!</param>
+        /// <param name="contentToImport">The text of the input file.</param>
+        /// <param name="document">The data set that receives the imported rows.</param>
+        /// <param name="row">The document row that the import creates.</param>
+        /// <param name="worker">The worker that progress is reported to.</param>
         public virtual List<string> Import(string contentToImport,
             ref DSDocument document, ref DSDocument.DocumentRow row,
             ref BackgroundWorker worker)
