@@ -4,6 +4,7 @@ using Unity;
 using Qios.DevSuite.Components;
 using Qios.DevSuite.Components.Ribbon;
 using System.Windows.Forms;
+using SOLLAVIA.BradeVia.BusinessEntities.Enums;
 
 namespace SOLLAVIA.BradeVia.UI
 {
@@ -85,8 +86,8 @@ namespace SOLLAVIA.BradeVia.UI
         private void qCompositeLargeMenuItemCodeListPrejemniki_ItemActivated(object sender, QCompositeEventArgs e)
         {
             // Payers, recipients and banks all open the same presenter method. The one-character
-            // string built from the char code selects which list it shows.
-            Presenter.OnShowCodeListPrejemniki(Convert.ToString(Convert.ToChar(Convert.ToByte((char)80))));
+            // string of the list's PrejemnikTypes value selects which list it shows.
+            Presenter.OnShowCodeListPrejemniki(Convert.ToString((char)PrejemnikTypes.Prejemnik));
         }
 
         /// <summary>
@@ -96,7 +97,7 @@ namespace SOLLAVIA.BradeVia.UI
         /// <param name="e"></param>
         private void qCompositeLargeMenuItemCodeListBanke_ItemActivated(object sender, QCompositeEventArgs e)
         {
-            Presenter.OnShowCodeListPrejemniki(Convert.ToString(Convert.ToChar(Convert.ToByte((char)66))));
+            Presenter.OnShowCodeListPrejemniki(Convert.ToString((char)PrejemnikTypes.Banka));
         }
 
         /// <summary>
@@ -106,7 +107,7 @@ namespace SOLLAVIA.BradeVia.UI
         /// <param name="e"></param>
         private void qCompositeLargeMenuItemCodeListPlačniki_ItemActivated(object sender, QCompositeEventArgs e)
         {
-            Presenter.OnShowCodeListPrejemniki(Convert.ToString(Convert.ToChar(Convert.ToByte((char)76))));
+            Presenter.OnShowCodeListPrejemniki(Convert.ToString((char)PrejemnikTypes.Lokalni));
         }
 
         /// <summary>
