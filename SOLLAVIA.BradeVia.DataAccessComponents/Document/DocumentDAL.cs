@@ -133,8 +133,8 @@ namespace SOLLAVIA.BradeVia.DataAccessComponents.Document
             // Popravi datume za dokumente brez DatumIzvoza
             foreach (DSDocument.DocumentRow dokument in dsDocument.Document.Rows)
             {
-                // Rows whose DatumIzvoza holds 1899-12-30 are reset to DateTime.MinValue, as the
-                // comment above says (documents without an export date).
+                // 1899-12-30 in DatumIzvoza marks a document without an export date; it is reset
+                // to DateTime.MinValue.
                 if (dokument.DatumIzvoza == new DateTime(1899, 12, 30))
                 {
                     dokument.DatumIzvoza = new DateTime();
